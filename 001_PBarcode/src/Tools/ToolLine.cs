@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using PBarcode.Attributes;
 using PBarcode.Controls;
 using PBarcode.Objects;
-using PBarcode.Temp;
 
 namespace PBarcode.Tools
 {
