@@ -438,6 +438,14 @@ namespace PBarcode.Objects
 			AreaPen = new Pen(Color.Black, 7);
 			AreaPath.AddLine(startPoint.X, startPoint.Y, endPoint.X, endPoint.Y);
 			AreaPath.Widen(AreaPen);
+			if (AreaPath.PointCount == 2)
+			{
+				// libgdiplus (Mono) leaves the path unwidened, so the band is built by hand.
+				double length = Math.Max(1, Math.Sqrt(Math.Pow(endPoint.X - startPoint.X, 2) + Math.Pow(endPoint.Y - startPoint.Y, 2)));
+				float dx = (float)(3.5 * (startPoint.Y - endPoint.Y) / length), dy = (float)(3.5 * (endPoint.X - startPoint.X) / length);
+				AreaPath.Reset();
+				AreaPath.AddPolygon(new PointF[] { new PointF(startPoint.X + dx, startPoint.Y + dy), new PointF(endPoint.X + dx, endPoint.Y + dy), new PointF(endPoint.X - dx, endPoint.Y - dy), new PointF(startPoint.X - dx, startPoint.Y - dy) });
+			}
 			AreaRegion = new Region(AreaPath);
 		}
 
