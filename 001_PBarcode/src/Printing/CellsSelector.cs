@@ -154,6 +154,8 @@ namespace PBarcode.Printing
             {
                 if (_printEngine != value)
                 {
+                    if (_printEngine != null)
+                        _printEngine.ParametersChanged -= new EventHandler(_printEngine_ParametersChanged);
                     _printEngine = value;
                     // The handler is attached only when a different engine is assigned, so setting
                     // the same engine twice does not subscribe twice.

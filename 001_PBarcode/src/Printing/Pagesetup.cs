@@ -290,7 +290,6 @@ namespace PBarcode.Printing
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.pCells.AutoScroll = true;
             this.pCells.BackColor = System.Drawing.Color.White;
-            this.pCells.Enabled = false;
             this.pCells.Location = new System.Drawing.Point(12, 12);
             this.pCells.Name = "pCells";
             this.pCells.Size = new System.Drawing.Size(210, 210);
