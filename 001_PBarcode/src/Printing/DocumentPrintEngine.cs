@@ -102,7 +102,9 @@ namespace PBarcode.Printing
         /// </summary>
         internal void LayOut()
         {
-            Rectangle page = Format.PageSettings.Bounds;
+            // PaperSize is given portrait; Bounds would turn it but, under Mono, also takes off the margins.
+            PaperSize paper = Format.PageSettings.PaperSize;
+            Size page = Format.PageSettings.Landscape ? new Size(paper.Height, paper.Width) : new Size(paper.Width, paper.Height);
             Margins m = Format.PageSettings.Margins;
             Format.PrintableArea = new Rectangle(ToMm(m.Left), ToMm(m.Top), ToMm(page.Width - m.Left - m.Right), ToMm(page.Height - m.Top - m.Bottom));
             if (_document == null || _document.Width <= 0 || _document.Height <= 0)
@@ -138,17 +140,18 @@ namespace PBarcode.Printing
         void PrintDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
+            // Items are in pixels, 3.77 to the millimetre, so a unit is made one such pixel (fonts,
+            // given in points, then keep their size against the shapes as on screen).
             g.PageUnit = GraphicsUnit.Millimeter;
+            g.PageScale = 1 / 3.77f;
             // The printer's origin is its hard margin; the sheet's is the paper's corner.
-            g.TranslateTransform(-e.PageSettings.HardMarginX * 0.254f, -e.PageSettings.HardMarginY * 0.254f);
+            g.TranslateTransform(-e.PageSettings.HardMarginX * 0.254f * 3.77f, -e.PageSettings.HardMarginY * 0.254f * 3.77f);
             for (int i = printedPage * DocumentsPerPage; i < (printedPage + 1) * DocumentsPerPage && i < Count; i++)
             {
                 if (!Cells[i].Selected) continue;
                 printedLabels++;
                 GraphicsState state = g.Save();
-                g.TranslateTransform(Format.PrintableArea.X + Cells[i].Column * (Document.Width + Format.ColumnsSepWidth), Format.PrintableArea.Y + Cells[i].Row * (Document.Height + Format.RowsSepHeight));
-                // Items are in pixels, 3.77 to the millimetre.
-                g.ScaleTransform(1 / 3.77f, 1 / 3.77f);
+                g.TranslateTransform((Format.PrintableArea.X + Cells[i].Column * (Document.Width + Format.ColumnsSepWidth)) * 3.77f, (Format.PrintableArea.Y + Cells[i].Row * (Document.Height + Format.RowsSepHeight)) * 3.77f);
                 DrawCard(g, printedLabels);
                 g.Restore(state);
             }
