@@ -423,15 +423,18 @@ namespace PBarcode.Objects
 			return ret;
 		}
 		/// <summary>
-		/// Looks up one label's value in the imported sheet data. Each ArrayList in
-		/// cls_static.arraylist1 holds the sheet name at index 0 and the cell values from index 1
-		/// on, so i1 is a zero-based row offset: i1 = 0 reads a[1], and i1 = 4 reads a[5]. If two
+		/// Looks up one label's value: line i1 (zero-based) of the data set file
+		/// Application.StartupPath\DataSet\sheet1. Without that file it falls back to the imported
+		/// sheet data. Each ArrayList in cls_static.arraylist1 holds the sheet name at index 0 and
+		/// the cell values from index 1 on, so i1 = 0 reads a[1], and i1 = 4 reads a[5]. If two
 		/// lists carry the same sheet name, the first one in the list wins.
 		/// </summary>
 		private string Get_Value_From_Datasource(int i1,string sheet1)
 		{
 			try
 			{
+			string datasetfile = System.IO.Path.Combine(System.IO.Path.Combine(Application.StartupPath, "DataSet"), sheet1);
+			if (System.IO.File.Exists(datasetfile)) return System.IO.File.ReadAllLines(datasetfile)[i1];
 			foreach (ArrayList a in PBarcode.cls_static.cls_static.arraylist1)
 			{
 				if (a[0].ToString() == sheet1)
@@ -633,7 +636,7 @@ namespace PBarcode.Objects
 					case "DataMatrix Font":
 						ret = true;
 						break;
-					case "Maxicode Font":
+					case "MaxiCode Font":
 						ret = true;
 						break;
 					case "PDF417 Font":
@@ -3027,6 +3030,12 @@ namespace PBarcode.Objects
 				this.Databar_HideFooter = info.GetBoolean("Databar_HideFooter");
 				this.AztecHidebarcodeheader = info.GetBoolean("AztecHidebarcodeheader");
 				this.AztecHidebarcodeFooter = info.GetBoolean("AztecHidebarcodeFooter");
+				this.Aztec_BarForeColor = (Color) info.GetValue("Aztec_BarForeColor", typeof(Color));
+				this.Aztec_BarBackColor = (Color) info.GetValue("Aztec_BarBackColor", typeof(Color));
+				this.Aztec_BarfooterColor = (Color) info.GetValue("Aztec_BarfooterColor", typeof(Color));
+				this.Aztec_BarheaderColor = (Color) info.GetValue("Aztec_BarheaderColor", typeof(Color));
+				this.Aztec_Barcodefooterfont = (Font) info.GetValue("Aztec_Barcodefooterfont", typeof(Font));
+				this.Aztec_Barcodeheaderfont = (Font) info.GetValue("Aztec_Barcodeheaderfont", typeof(Font));
 
 				// Each encoder's settings come back as a keyed list and are applied straight away
 				// by the matching Get method. Those methods cast by exact type, so a key renamed
