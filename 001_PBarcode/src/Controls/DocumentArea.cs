@@ -77,8 +77,8 @@ namespace PBarcode.Controls
             Document d = drawArea1.Document;
             if (d == null || d.Width <= 0 || d.Height <= 0) return;
             Size client = ClientSize;
-            float zx = (float)((client.Width - 2 * PanelMargin) / (d.Width * DrawArea.PixelsPerMillimetre));
-            float zy = (float)((client.Height - 2 * PanelMargin) / (d.Height * DrawArea.PixelsPerMillimetre));
+            float zx = (float)((client.Width - 2 * PanelMargin - 2) / (d.Width * DrawArea.PixelsPerMillimetre));
+            float zy = (float)((client.Height - 2 * PanelMargin - 2) / (d.Height * DrawArea.PixelsPerMillimetre));
             float z = Math.Min(zx, zy);
             if (z <= 0) return;
             Zoom = z;

@@ -72,6 +72,19 @@ namespace PBarcode.Controls
             }
         }
 
+        /// <summary>
+        /// In a left or right ToolStripPanel the buttons stack vertically (Mono lays a docked
+        /// ToolStrip out horizontally unless told).
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            ToolStripPanel panel = Parent as ToolStripPanel;
+            if (panel != null && panel.Orientation == System.Windows.Forms.Orientation.Vertical
+                && LayoutStyle != ToolStripLayoutStyle.VerticalStackWithOverflow)
+                LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
+            base.OnLayout(e);
+        }
+
         private void button_Click(object sender, EventArgs e)
         {
             SelectedTool = (Tool)((ToolStripItem)sender).Tag;
