@@ -209,7 +209,7 @@ namespace PBarcode.Controls
         private string Databyindex(int i1, string sheet1)
         {
             int num = 0;
-            string text = Application.StartupPath + "\\Dataset\\" + sheet1;
+            string text = Application.StartupPath + "\\DataSet\\" + sheet1;
             var fileStream = File.OpenRead(text);
             var streamReader = new StreamReader(fileStream);
             while (streamReader.Peek() > 0)
@@ -283,7 +283,7 @@ namespace PBarcode.Controls
                 }
                 else
                 {
-                    string filename = Application.StartupPath + "\\Dataset\\" + this.textBox1.Text;
+                    string filename = Application.StartupPath + "\\DataSet\\" + this.textBox1.Text;
                     // A list referenced by any barcode or text object in the supplied documents
                     // may not be saved over. The match is on the name selected in the combo, not
                     // the name in textBox1.
@@ -320,7 +320,7 @@ namespace PBarcode.Controls
                     // A rename removes the old file after confirming the new name is free; saving
                     // under the same name deletes the file and recreates it with the grid
                     // contents.
-                    if (File.Exists(Application.StartupPath + "\\Dataset\\" + this.previousname))
+                    if (File.Exists(Application.StartupPath + "\\DataSet\\" + this.previousname))
                     {
                         if (this.previousname != this.textBox1.Text)
                         {
@@ -332,7 +332,7 @@ namespace PBarcode.Controls
                                 return;
                             }
                         }
-                        File.Delete(Application.StartupPath + "\\Dataset\\" + this.previousname);
+                        File.Delete(Application.StartupPath + "\\DataSet\\" + this.previousname);
                     }
                     var fileStream = File.Create(filename);
                     var streamWriter = new StreamWriter(fileStream);
@@ -441,6 +441,7 @@ namespace PBarcode.Controls
                             this.datagrid1.Rows.Add("", text);
                         }
                     }
+                    streamReader.Close();
                     this.panel2.SendToBack();
                     this.panel2.Visible = false;
                 }
@@ -526,21 +527,21 @@ namespace PBarcode.Controls
                             {
                                 try
                                 {
-                                    // Each chosen column letter becomes a range from row 1 to the
-                                    // used-row count; for column "B" and 40 used rows the range is
-                                    // B1:B40. Counting used rows from the top means data that
-                                    // begins lower down is cut off at the bottom.
-                                    string text3 = worksheet.UsedRange.Rows.Count.ToString();
+                                    // Each chosen column letter becomes a range of the sheet from row 1
+                                    // to the last used row; for column "B" and data in rows 1-40 the
+                                    // range is B1:B40.
+                                    string text3 = (worksheet.UsedRange.Row + worksheet.UsedRange.Rows.Count - 1).ToString();
                                     for (int i = 0; i < frm_Excel.Pass_Array.Length; i++)
                                     {
                                         string text4 = frm_Excel.Pass_Array[i];
-                                        Microsoft.Office.Interop.Excel.Range range = worksheet.UsedRange.get_Range(
+                                        Microsoft.Office.Interop.Excel.Range range = worksheet.get_Range(
                                             text4 + "1", text4 + text3);
                                         // Excel returns a one-based object[,] for a multi-cell
-                                        // range, so the loops start at 1. Empty cells come back
-                                        // null and are skipped, which closes up gaps in the
-                                        // column.
-                                        var array = (object[,]) range.get_Value(Missing.Value);
+                                        // range, so the loops start at 1, and the value itself for a
+                                        // single cell, put here at [1,1]. Empty cells come back null
+                                        // and are skipped, which closes up gaps in the column.
+                                        object value0 = range.get_Value(Missing.Value);
+                                        var array = value0 as object[,] ?? new object[,] { { null, null }, { null, value0 } };
                                         long upperBound = array.GetUpperBound(0);
                                         long upperBound2 = array.GetUpperBound(1);
                                         for (long num3 = 1L; num3 <= upperBound; num3 += 1L)
@@ -635,7 +636,7 @@ namespace PBarcode.Controls
                     MessageBox.Show("Are you sure want to delete selected data set?", "Message",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    string text = Application.StartupPath + "\\Dataset\\" + this.cmb_dataset.Text;
+                    string text = Application.StartupPath + "\\DataSet\\" + this.cmb_dataset.Text;
                     if (File.Exists(text))
                     {
                         foreach (Document current in this.ListofDoc)
@@ -902,12 +903,12 @@ namespace PBarcode.Controls
                     var random = new Random();
                     for (int num3 = 0; num3 < formSeries.Barcount; num3++)
                     {
-                        // Random.Next has an exclusive upper bound, so for BarLength 3 the values
-                        // fall in 100..998 and 999 never appears. Values are not made unique, so
-                        // duplicates can occur.
+                        // Random.Next has an exclusive upper bound, so one is added: for BarLength 3
+                        // the values fall in 100..999. Values are not made unique, so duplicates can
+                        // occur.
                         string text =
                             formSeries.Prefix +
-                            random.Next(this.One_Format(formSeries.BarLength), this.Nine_Format(formSeries.BarLength)) +
+                            random.Next(this.One_Format(formSeries.BarLength), this.Nine_Format(formSeries.BarLength) + 1) +
                             formSeries.Suffix;
                         this.datagrid1.Rows.Add("", text);
                     }
