@@ -1716,6 +1716,7 @@ namespace PBarcode.Controls
             DReturn.DocPicture = DFrom.DocPicture;
             DReturn.DocPicturePath = DFrom.DocPicturePath;
             DReturn.DocSelectedindexed = DFrom.DocSelectedindexed;
+            DReturn.DocAngle = DFrom.DocAngle;
 
             return DReturn;
         }
@@ -2006,9 +2007,7 @@ namespace PBarcode.Controls
                 ListofDocuments.Add(InsideRightDocument);
                 DocumentManager.Save(ListofDocuments, str_path);
                 currentDocument.SetDirtyFlag(false);
-                // The stored file name is the name from the dialog, before ".BDD" is added, so a
-                // later Save writes to that name.
-                documentFileName = f.FileName;
+                documentFileName = str_path;
                 f.Dispose();
                 return true;
             }
@@ -2254,15 +2253,14 @@ namespace PBarcode.Controls
                 {
                     case 1:
                         // If the name already ends in the chosen extension it is saved as is;
-                        // otherwise the extension is appended. This case calls Save without a
-                        // format, so GDI+ picks the encoder from the bitmap, not from the name.
+                        // otherwise the extension is appended.
                         if (strd == "JPEG")
                         { 
-                            b1.Save(f.FileName.ToString());
+                            b1.Save(f.FileName.ToString(), System.Drawing.Imaging.ImageFormat.Jpeg);
                         }
                         else
                         {
-                            b1.Save(f.FileName.ToString() + ".jpeg");
+                            b1.Save(f.FileName.ToString() + ".jpeg", System.Drawing.Imaging.ImageFormat.Jpeg);
                         }
                         break;
                     case 2:
@@ -2872,7 +2870,7 @@ namespace PBarcode.Controls
             catch
             {
 
-                editor.Zoom = 100f;
+                editor.Zoom = 1f;
             }
 
         }
@@ -2930,7 +2928,7 @@ namespace PBarcode.Controls
             catch
             {
                 tZoom.Text = "100%";
-                editor.Zoom = 100f;
+                editor.Zoom = 1f;
                 
             }
         }
@@ -2952,7 +2950,7 @@ namespace PBarcode.Controls
             catch
             {
                 tZoom.Text = "100%";
-                editor.Zoom = 100f;
+                editor.Zoom = 1f;
             }
         }
         private void tZoom_KeyDown_1(object sender, KeyEventArgs e)
@@ -2978,9 +2976,7 @@ namespace PBarcode.Controls
             catch
             {
 
-                // On parse failure the zoom is set to 100, which is the scale factor 100, not
-                // 100%.
-                editor.Zoom = 100f;
+                editor.Zoom = 1f;
             }
 
         }
@@ -3160,8 +3156,7 @@ namespace PBarcode.Controls
             currentDocument.DocHatchStle = frmB.HatchStle;
             currentDocument.DocPencolor = frmB.Pencolor;
             currentDocument.DocBackcolor = frmB.Backcolor;
-            // An empty picture path from the dialog keeps the old path on currentDocument. The
-            // draw area's document below takes the path as given.
+            // An empty picture path from the dialog keeps the old path.
             if (frmB.PicturePath != null && frmB.PicturePath != "")
                 currentDocument.DocPicturePath = frmB.PicturePath;
             // For a clamped picture, DocImageindex 5, the picture and index are written again with
@@ -3202,7 +3197,8 @@ namespace PBarcode.Controls
             editor.drawArea1.Document.DocImageindex = frmB.imageindex;
             editor.drawArea1.Document.DocPencolor = frmB.Pencolor;
             editor.drawArea1.Document.DocBackcolor = frmB.Backcolor;
-            editor.drawArea1.Document.DocPicturePath = frmB.PicturePath;
+            if (frmB.PicturePath != null && frmB.PicturePath != "")
+                editor.drawArea1.Document.DocPicturePath = frmB.PicturePath;
             editor.Refresh();
         }
 
