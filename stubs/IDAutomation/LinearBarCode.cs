@@ -6,7 +6,7 @@ using ZXing;
 using ZXing.Common;
 using ZXing.OneD;
 
-namespace IDAutomation.Windows.Forms.LinearBarCode { }
+namespace IDAutomation.Windows.Forms.LinearBarCode { internal static class StandInNamespace { } }
 
 namespace LinearBarCode.Databar
 {
