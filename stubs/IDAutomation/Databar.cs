@@ -111,7 +111,7 @@ namespace IDAutomation.Windows.Forms.Databar_Barcode
 						s.Format = BarcodeFormat.CODE_128;
 						var o = new Code128EncodingOptions { GS1Format = true };
 						if (Code128Set != Code128CharacterSets.Automatic)
-							o.ForceCodeset = (Code128EncodingOptions.Codesets)(int)Code128Set;
+							o.ForceCodeset = (Code128EncodingOptions.Codesets)((int)Code128Set - 1); // A, B, C are 0, 1, 2 there
 						s.Options = o;
 						if (data != null) data = data.Replace("(", "").Replace(")", "");
 						break;

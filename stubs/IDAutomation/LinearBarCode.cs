@@ -113,7 +113,7 @@ namespace LinearBarCode
 						s.Format = BarcodeFormat.CODE_128;
 						var o = new Code128EncodingOptions();
 						if (Code128Set != Code128CharacterSets.Automatic)
-							o.ForceCodeset = (Code128EncodingOptions.Codesets)(int)Code128Set;
+							o.ForceCodeset = (Code128EncodingOptions.Codesets)((int)Code128Set - 1); // A, B, C are 0, 1, 2 there
 						s.Options = o;
 						if (data != null)
 						{
@@ -153,9 +153,11 @@ namespace LinearBarCode
 						s.Format = BarcodeFormat.MSI;
 						if (digits && CheckCharacter) check = Render.Luhn(data).ToString();
 						break;
-					case Symbologies.Code11: s.Allowed = "[0-9-]+"; break;
-					case Symbologies.Telepen: s.Allowed = "[\\x00-\\x7f]+"; break;
-					default: s.Allowed = "[0-9]+"; break; // 2 of 5 industrial/standard, Postnet, Planet
+					case Symbologies.Code11: s.Name = "Code 11"; s.Allowed = "[0-9-]+"; break;
+					case Symbologies.Telepen: s.Name = "Telepen"; s.Allowed = "[\\x00-\\x7f]+"; break;
+					case Symbologies.Industrial2of5: s.Name = "2 of 5"; s.Allowed = "[0-9]+"; break;
+					case Symbologies.Planet: s.Name = "Planet"; s.Allowed = "[0-9]+"; break;
+					case Symbologies.Postnet: s.Name = "Postnet"; s.Allowed = "[0-9]+"; break;
 				}
 				s.Data = data + check;
 				if (CheckCharacterInText) text += check;

@@ -38,7 +38,7 @@ namespace IDAutomation.Windows.Forms.Maxicode
 				// Modes 2 and 3 carry the postal fields in front of the message.
 				if (!string.IsNullOrEmpty(s.Data) && (EncodingMode == EncodingModes.Mode2 || EncodingMode == EncodingModes.Mode3))
 					s.Data = (ZipCode + " " + CountryCode + " " + ServiceClass).Trim() + " " + s.Data;
-				s.Name = "MaxiCode " + EncodingMode;
+				s.Name = "MaxiCode mode " + (int)EncodingMode;
 				s.TextFont = Font;
 				s.MarginX = s.MarginY = Render.Px(0.1f);
 				s.Rotation = (int)RotationAngle;
