@@ -140,12 +140,12 @@ namespace PBarcode.Printing
         void PrintDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
-            // Items are in pixels, 3.77 to the millimetre, so a unit is made one such pixel (fonts,
-            // given in points, then keep their size against the shapes as on screen).
-            g.PageUnit = GraphicsUnit.Millimeter;
-            g.PageScale = 1 / 3.77f;
-            // The printer's origin is its hard margin; the sheet's is the paper's corner.
-            g.TranslateTransform(-e.PageSettings.HardMarginX * 0.254f * 3.77f, -e.PageSettings.HardMarginY * 0.254f * 3.77f);
+            // A printer's page unit is 1/100 inch. The printer's origin is its hard margin; the sheet's
+            // is the paper's corner.
+            g.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
+            // Items are in pixels, 3.77 to the millimetre. (PageScale would keep fonts exactly to
+            // scale, but Mono ignores it; this way text prints about 4% larger than on screen.)
+            g.ScaleTransform(100 / 25.4f / 3.77f, 100 / 25.4f / 3.77f);
             for (int i = printedPage * DocumentsPerPage; i < (printedPage + 1) * DocumentsPerPage && i < Count; i++)
             {
                 if (!Cells[i].Selected) continue;
