@@ -140,6 +140,8 @@ namespace PBarcode.Printing
         void PrintDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
+            // Mono hands every page the same Graphics, so the page's transform is undone at its end.
+            GraphicsState pageState = g.Save();
             // A printer's page unit is 1/100 inch. The printer's origin is its hard margin; the sheet's
             // is the paper's corner.
             g.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
@@ -155,6 +157,7 @@ namespace PBarcode.Printing
                 DrawCard(g, printedLabels);
                 g.Restore(state);
             }
+            g.Restore(pageState);
             printedPage++;
             e.HasMorePages = printedPage < PagesCount;
         }
