@@ -85,6 +85,16 @@ namespace PBarcode.Controls
             base.OnLayout(e);
         }
 
+        /// <summary>
+        /// The box is disabled while no document is open; a new document's editor starts with
+        /// the pointer, so the box does too.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            if (!Enabled) SelectedTool = null;
+        }
+
         private void button_Click(object sender, EventArgs e)
         {
             SelectedTool = (Tool)((ToolStripItem)sender).Tag;
