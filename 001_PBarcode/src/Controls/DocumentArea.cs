@@ -126,11 +126,12 @@ namespace PBarcode.Controls
             FrmDocumentPropertiesEditor f = new FrmDocumentPropertiesEditor();
             f.Document = drawArea1.Document;
             f.Text = "Label Properties";
+            f.StartPosition = FormStartPosition.CenterScreen;
             if (f.ShowDialog() != DialogResult.OK) return;
             drawArea1.Document.SetDirtyFlag(true);
             if (CallforDocumentProperties != null) CallforDocumentProperties();
             if (delegate11 != null) delegate11();
-            LayoutDrawArea();
+            stretchtofit();
             if (delegateselection != null) delegateselection();
         }
 

@@ -5,9 +5,6 @@ using System.Runtime.InteropServices;
 using PBarcode.Attributes;
 using PBarcode.Controls;
 using PBarcode.Objects;
-using PBarcode.Objects.Helpers;
-using PBarcode.Dialogs;
-using PBarcode.Temp;
 
 namespace PBarcode.Tools
 {
