@@ -8,11 +8,8 @@ using System.Windows.Forms;
 
 using System.Runtime.InteropServices;
 
-using IDAutomation.Windows.Forms.PBarcode;
 
-using VBIDAutomationBarCode;
 
-using Pddbarcode;
 
 
 //Data Connection
@@ -23,25 +20,19 @@ using System.Data.Odbc;
 
 
 //QRCode
-using VBIDGS1QRCode;
 
 
 //PDF417
-using IDAutomation.Windows.Forms.PDF417;
 
-using VBIDGS1MicroPDFCode;
 
 
 //Maxi Code
-using IDAutomation.Windows.Forms.MaxiCode;
 
 //Aztec Code
-using VBIDAutomationBarCode.Aztec_Data;
 
 
 namespace PBarcode.Objects.Editors
 {
-    [ComVisible(true)]
     public partial class FrmBarCodeEditor : System.Windows.Forms.Form, IDrawObjectEditor
     {
 

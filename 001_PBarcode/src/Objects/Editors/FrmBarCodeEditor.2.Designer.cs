@@ -1,8 +1,6 @@
 using System;
-using PBarcode.Classes;
 using PBarcode.Objects;
 using PBarcode.Objects.Editors;
-using PBarcode.Forms;
 using System.Windows.Forms;
 using System.Drawing;
 

@@ -6,8 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using IDAutomation.Windows.Forms;
-using PBarcode.Types;
-using IDAutomation.Windows.Forms.Exceptions;
 
 namespace PBarcode.Objects.Editors
 {

@@ -3,16 +3,11 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Design;
 using PBarcode.Objects;
-using Pddbarcode;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.Common;
 using System.Data.OleDb;
 using IDAutomation.Windows.Forms.Maxicode;
 using System.Data.SqlClient;
-using IDAutomation.Windows.Forms.DataMatrix;
-using IDAutomation.Windows.Forms.QRCode;
-using IDAutomation.Windows.Forms.Databar;
-using IDAutomation.Windows.Forms.Aztec;
 using IDAutomation.Windows.Forms.MICRControl;
 
 namespace PBarcode.Objects.Editors
@@ -346,7 +341,7 @@ namespace PBarcode.Objects.Editors
                     case "DataMatrix Font":
                         return true;
 
-                    case "Maxicode Font":
+                    case "MaxiCode Font":
                         // No restrictions
                         return true;
 

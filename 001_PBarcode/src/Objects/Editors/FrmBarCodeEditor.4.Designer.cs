@@ -4,7 +4,6 @@ using IDAutomation.NetAssembly;
 
 namespace PBarcode.Objects.Editors
 {
-	[System.Runtime.InteropServices.ComVisible(true)]
 	public partial class FrmBarCodeEditor : System.Windows.Forms.Form, IDrawObjectEditor
 	{
 		//NOTE: The following procedure is required by the Windows Form Designer

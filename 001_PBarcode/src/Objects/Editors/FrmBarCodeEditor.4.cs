@@ -653,21 +653,18 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                             DataMatrixBarcode1.CaptionBelow = this.datametrix_footer.Text;
                             DataMatrixBarcode1.CaptionFontAbove = new Font(this.DataMatrixBarcode1.CaptionFontAbove.Name, this.DataMatrixBarcode1.CaptionFontAbove.Size, this.DataMatrixBarcode1.CaptionFontAbove.Style); ;
                             DataMatrixBarcode1.CaptionFontBelow = new Font(this.DataMatrixBarcode1.CaptionFontBelow.Name, this.DataMatrixBarcode1.CaptionFontBelow.Size, this.DataMatrixBarcode1.CaptionFontBelow.Style); ;
-                            // The footer-alignment combo drives CaptionTopAlignment here, and the
-                            // header combo drives CaptionBottomAlignment at the next alignment
-                            // switch. "Left" maps to Far and "Right" to Near.
                             switch (this.datametrix_align_footer.Text)
                             {
                                 case "Center":
-                                    DataMatrixBarcode1.CaptionTopAlignment = StringAlignment.Center;
+                                    DataMatrixBarcode1.CaptionBottomAlignment = StringAlignment.Center;
                                     break;
 
                                 case "Left":
-                                    DataMatrixBarcode1.CaptionTopAlignment = StringAlignment.Far;
+                                    DataMatrixBarcode1.CaptionBottomAlignment = StringAlignment.Near;
                                     break;
 
                                 case "Right":
-                                    DataMatrixBarcode1.CaptionTopAlignment = StringAlignment.Near;
+                                    DataMatrixBarcode1.CaptionBottomAlignment = StringAlignment.Far;
                                     break;
                             }
                             switch (this.datametrix_orientation.Text)
@@ -691,15 +688,15 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                             switch (this.datametrix_align_header.Text)
                             {
                                 case "Center":
-                                    DataMatrixBarcode1.CaptionBottomAlignment = StringAlignment.Center;
+                                    DataMatrixBarcode1.CaptionTopAlignment = StringAlignment.Center;
                                     break;
 
                                 case "Left":
-                                    DataMatrixBarcode1.CaptionBottomAlignment = StringAlignment.Far;
+                                    DataMatrixBarcode1.CaptionTopAlignment = StringAlignment.Near;
                                     break;
 
                                 case "Right":
-                                    DataMatrixBarcode1.CaptionBottomAlignment = StringAlignment.Near;
+                                    DataMatrixBarcode1.CaptionTopAlignment = StringAlignment.Far;
                                     break;
                             }
                             // The preferred-format text must match one of the listed sizes
@@ -1633,9 +1630,9 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                             break;
                     }
                     // This is reached after any 2D case, including when no case matched. Lock
-                    // state is saved and OK is returned without calling Document.SetDirtyFlag,
-                    // which the linear path does call.
+                    // state is saved and the document is marked modified, as on the linear path.
                     this._DrawSource.Islocked = this.chk_lock.Checked;
+                    Document.SetDirtyFlag(true);
                     DialogResult = DialogResult.OK;
                     return;
                 }
@@ -1837,8 +1834,7 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                     // it the same.
                     _DrawSource.Value = tbText.Text;
                     this._DrawSource.Islocked = this.chk_lock.Checked;
-                    // Marks the document modified. This is the only path in this handler that does
-                    // so.
+                    // Marks the document modified.
                     Document.SetDirtyFlag(true);
                     DialogResult = DialogResult.OK;
                     return;

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using PBarcode.cls_linear;
 using PBarcode.Objects;
-using PBarcode.Objects.Draw;
-using PBarcode.Objects.Base;
 
 namespace PBarcode.Objects.Editors
 {

@@ -177,8 +177,8 @@ namespace PBarcode.Objects.Editors
         }
 
         /// <summary>
-        /// When checked, the human-readable text is shown under the bars. When unchecked, no text
-        /// is shown. The linear preview is redrawn in both cases, and also when idauto2 is null.
+        /// When checked, the human-readable text is shown above the bars. When unchecked, it is
+        /// shown under them. The linear preview is redrawn in both cases, and also when idauto2 is null.
         /// </summary>
         private void checkBox6_CheckedChanged(object sender, System.EventArgs e)
         {
@@ -186,11 +186,11 @@ namespace PBarcode.Objects.Editors
             {
                 if (checkBox6.Checked)
                 {
-                    idauto2.ShowTextLocation = LinearBarCode.Barcode.HRTextPositions.HRBottom;
+                    idauto2.ShowTextLocation = LinearBarCode.Barcode.HRTextPositions.Top;
                 }
                 else
                 {
-                    idauto2.ShowTextLocation = LinearBarCode.Barcode.HRTextPositions.HRNone;
+                    idauto2.ShowTextLocation = LinearBarCode.Barcode.HRTextPositions.Bottom;
                 }
             }
             DRAW_LINEAR_Image();

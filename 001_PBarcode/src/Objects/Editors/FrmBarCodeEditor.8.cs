@@ -458,7 +458,7 @@ namespace PBarcode.Objects.Editors
 					// is drawn.
 					Validation_For_2D(comboBox4.Text, databar_value.Text);
 					Databar2.CaptionFontAbove = Databar2.CaptionFontAbove;
-					Databar2.CaptionFontBelow = Databar2.CaptionFontAbove;
+					Databar2.CaptionFontBelow = Databar2.CaptionFontBelow;
 					Databar2.Font = Databar2.Font;
 					Databar2.ForeColor = databarcolfor;
 					if (!chk_databar_transparent.Checked) {
@@ -492,10 +492,10 @@ namespace PBarcode.Objects.Editors
 						Databar2.CaptionBelow = databar_barcode_footer.Text;
 					}
 					if (databar_show_value_in_top.Checked) {
-						Databar2.ShowTextLocation = IDAutomation.Windows.Forms.Databar_Barcode.Databar.HRTextPositions.Bottom;
+						Databar2.ShowTextLocation = IDAutomation.Windows.Forms.Databar_Barcode.Databar.HRTextPositions.Top;
 					}
 					else {
-						Databar2.ShowTextLocation = IDAutomation.Windows.Forms.Databar_Barcode.Databar.HRTextPositions.Top;
+						Databar2.ShowTextLocation = IDAutomation.Windows.Forms.Databar_Barcode.Databar.HRTextPositions.Bottom;
 					}
 					// Databar Expanded always places its text at the top, whatever the checkbox
 					// says, so it overrides the choice made just above.
@@ -522,8 +522,10 @@ namespace PBarcode.Objects.Editors
 							Databar2.RotationAngle = IDAutomation.Windows.Forms.Databar_Barcode.Databar.RotationAngles.Rotate270;
 							break;
 					}
-					Databar2.CaptionTopSpace = (float)databar_top_margin.Value;
-					Databar2.CaptionBottomSpace = (float)databar_left_margin.Value;
+					Databar2.CaptionTopSpace = (float)databar_header_margin.Value;
+					Databar2.CaptionBottomSpace = (float)databar_footer_margin.Value;
+					Databar2.TopMarginCM = (float)databar_top_margin.Value;
+					Databar2.LeftMarginCM = (float)databar_left_margin.Value;
 					Databar2.TextMarginCM = (float)databar_text_margin.Value;
 					if (string.IsNullOrEmpty(databar_chargrouping.Text)) {
 						Databar2.CharacterGrouping = 0;
@@ -593,10 +595,10 @@ namespace PBarcode.Objects.Editors
 						}
 						else {
 							if (databar_show_value_in_top.Checked) {
-								Databar2.ShowTextLocation = IDAutomation.Windows.Forms.Databar_Barcode.Databar.HRTextPositions.Bottom;
+								Databar2.ShowTextLocation = IDAutomation.Windows.Forms.Databar_Barcode.Databar.HRTextPositions.Top;
 							}
 							else {
-								Databar2.ShowTextLocation = IDAutomation.Windows.Forms.Databar_Barcode.Databar.HRTextPositions.Top;
+								Databar2.ShowTextLocation = IDAutomation.Windows.Forms.Databar_Barcode.Databar.HRTextPositions.Bottom;
 							}
 						}
 						Databar2.CaptionFontAbove = new Font(Databar2.CaptionFontAbove.Name, Databar2.CaptionFontAbove.Size, Databar2.CaptionFontAbove.Style);

@@ -8,21 +8,12 @@ using System.Windows.Forms;
 using PBarcode.Controls;
 
 using Microsoft.VisualBasic.CompilerServices;
-using PBarcode.Globals;
-using PBarcode.Win;
-using PBarcode.Com;
 using IDAutomation.Windows.Forms.Maxicode;
-using PBarcode.Test;
-using PBarcode.XObjects.Common;
-using PBarcode.XObjects.Objects;
-using PBarcode.XObjects.Descriptors;
-using PBarcode.XObjects.Properties;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
 using System.Drawing.Printing;
 using IDAutomation.Windows.Forms;
 using IDAutomation.Windows.Forms.AztecBarcode;
 using IDAutomation.Windows.Forms.DataMatrixBarcode;
-using PBarcode.Objects.Objects;
 using PBarcode;
 using IDAutomation.Windows.Forms.PDF417Barcode;
 namespace PBarcode.Objects.Editors
@@ -713,7 +704,7 @@ namespace PBarcode.Objects.Editors
 		/// </summary>
 		private void qr_ec_lavel_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// The list order is M, Q, L, H and does not match the ascending order of the levels.
+			// The list order is M, H, L, Q and does not match the ascending order of the levels.
 			// The combo box items must stay in this same order, or a selection will map to the
 			// wrong level.
 			switch (qr_ec_lavel.SelectedIndex)
@@ -722,13 +713,13 @@ namespace PBarcode.Objects.Editors
 					QRCODE2.ErrorCorrection = IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.ErrorCorrectionLevels.M;
 					break;
 				case 1:
-					QRCODE2.ErrorCorrection = IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.ErrorCorrectionLevels.Q;
+					QRCODE2.ErrorCorrection = IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.ErrorCorrectionLevels.H;
 					break;
 				case 2:
 					QRCODE2.ErrorCorrection = IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.ErrorCorrectionLevels.L;
 					break;
 				case 3:
-					QRCODE2.ErrorCorrection = IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.ErrorCorrectionLevels.H;
+					QRCODE2.ErrorCorrection = IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.ErrorCorrectionLevels.Q;
 					break;
 			}
 

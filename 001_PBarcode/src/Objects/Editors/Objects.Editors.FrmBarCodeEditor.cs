@@ -5,7 +5,6 @@ using IDAutomation.Windows.Forms.PDF417Barcode;
 using IDAutomation.Windows.Forms.DataMatrixBarcode;
 using IDAutomation.Windows.Forms.Maxicode;
 using IDAutomation.Windows.Forms.MICRControl;
-using IDAutomation.Windows.Forms.DataBar;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
 
 using System.Drawing;
