@@ -43,7 +43,9 @@ namespace Microsoft.Office.Interop.Excel
             }
             using (var stream = File.Create((string) Filename))
             {
-                MiniExcel.SaveAs(stream, rows, false, "Sheet1", csv ? ExcelType.CSV : ExcelType.XLSX);
+                // Excel quotes a CSV field only for a comma, quote or line break in it, not for spaces.
+                MiniExcel.SaveAs(stream, rows, false, "Sheet1", csv ? ExcelType.CSV : ExcelType.XLSX,
+                    csv ? new MiniExcelLibs.Csv.CsvConfiguration { QuoteWhitespaces = false } : null);
             }
         }
     }
