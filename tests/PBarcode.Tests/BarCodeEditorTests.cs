@@ -62,7 +62,9 @@ namespace PBarcode.Tests
                     g.Clear(Color.White);
                     doc.Items.Draw(g, 1, true);
                 }
-                ZXing.Result result = new ZXing.BarcodeReader().Decode(bmp);
+                ZXing.BarcodeReader reader = new ZXing.BarcodeReader();
+                reader.Options.TryHarder = true;
+                ZXing.Result result = reader.Decode(bmp);
                 return result == null ? null : result.Text;
             }
         }
