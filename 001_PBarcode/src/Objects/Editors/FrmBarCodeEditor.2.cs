@@ -1031,18 +1031,17 @@ namespace PBarcode.Objects.Editors
                     this.comboBox4.SelectedIndex = 21;
                     this.micr1 = this._DrawSource.MIcrcontrol1;
                     this.micr_barcode_value.Text = this.micr1.DataToEncode;
-                    // The intensities are not in enum order in the list: Normal is 0, Heavy is 1,
-                    // Low is 2.
+                    // The list is Maximum (Heavy), Nominal (Normal), Minimum (Low).
                     switch (this.micr1.PrintIntensity)
                     {
                         case IDAutomation.Windows.Forms.MICR.PrintCharacterIntensities.Normal:
-                            this.micr_print_intensity.SelectedIndex = 0;
+                            this.micr_print_intensity.SelectedIndex = 1;
                             break;
                         case IDAutomation.Windows.Forms.MICR.PrintCharacterIntensities.Low:
                             this.micr_print_intensity.SelectedIndex = 2;
                             break;
                         case IDAutomation.Windows.Forms.MICR.PrintCharacterIntensities.Heavy:
-                            this.micr_print_intensity.SelectedIndex = 1;
+                            this.micr_print_intensity.SelectedIndex = 0;
                             break;
                     }
                     this.micr_character_spacing.Value = Convert.ToDecimal(this.micr1.CharacterSpacing);

@@ -199,19 +199,19 @@ namespace PBarcode.Objects.Editors
 				switch (datametrix_encodingmodes.SelectedIndex)
 				{
 					case 0:
-						DataMatrixBarcode2.EncodingMode = IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode.EncodingModes.All;
+						DataMatrixBarcode2.EncodingMode = IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode.EncodingModes.ASCII;
 						break;
 					case 1:
-						DataMatrixBarcode2.EncodingMode = IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode.EncodingModes.Alfanumeric;
+						DataMatrixBarcode2.EncodingMode = IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode.EncodingModes.AUTO;
 						break;
 					case 2:
-						DataMatrixBarcode2.EncodingMode = IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode.EncodingModes.Ascii;
+						DataMatrixBarcode2.EncodingMode = IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode.EncodingModes.C40;
 						break;
 					case 3:
-						DataMatrixBarcode2.EncodingMode = IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode.EncodingModes.Base256;
+						DataMatrixBarcode2.EncodingMode = IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode.EncodingModes.TEXT;
 						break;
 					case 4:
-						DataMatrixBarcode2.EncodingMode = IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode.EncodingModes.Numeric;
+						DataMatrixBarcode2.EncodingMode = IDAutomation.Windows.Forms.DataMatrixBarcode.DataMatrixBarcode.EncodingModes.Base256;
 						break;
 				}
 			}
@@ -798,17 +798,17 @@ namespace PBarcode.Objects.Editors
 		}
 		private void micr_print_intensity_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Index 0, 1 and 2 map to full, half and medium intensity, in that order.
+			// Index 0, 1 and 2 (Maximum, Nominal, Minimum) map to full, medium and half intensity.
 			switch (micr_print_intensity.SelectedIndex)
 			{
 				case 0:
 					micrControl1.PrintIntensity = global::PrintCharacterIntensities.Full;
 					break;
 				case 1:
-					micrControl1.PrintIntensity = global::PrintCharacterIntensities.Half;
+					micrControl1.PrintIntensity = global::PrintCharacterIntensities.Medium;
 					break;
 				case 2:
-					micrControl1.PrintIntensity = global::PrintCharacterIntensities.Medium;
+					micrControl1.PrintIntensity = global::PrintCharacterIntensities.Half;
 					break;
 			}
 			Draw_Micr_Image();
