@@ -62,6 +62,19 @@ namespace PBarcode.Tests
                     g.Clear(Color.White);
                     doc.Items.Draw(g, 1, true);
                 }
+                return Decode(bmp);
+            }
+        }
+
+        private static string Decode(Image image)
+        {
+            using (Bitmap bmp = new Bitmap(image.Width + 40, image.Height + 40))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    g.DrawImage(image, 20, 20, image.Width, image.Height);
+                }
                 ZXing.BarcodeReader reader = new ZXing.BarcodeReader();
                 reader.Options.TryHarder = true;
                 ZXing.Result result = reader.Decode(bmp);
@@ -87,6 +100,7 @@ namespace PBarcode.Tests
             Field<ComboBox>(editor, "comboBox4").SelectedItem = "QR Code Font";
             Field<TextBox>(editor, "qrcode_value").Text = "EDITOR QR 42";
             Field<NumericUpDown>(editor, "qr_left").Value = 30;
+            Assert.Equal("EDITOR QR 42", Decode(Field<PictureBox>(editor, "PictureBox2").Image));
             Assert.Null(ClickOk(editor));
             Assert.Equal(DialogResult.OK, editor.DialogResult);
             Assert.Equal("QR Code Font", barcode.Barcode_Symbology);
