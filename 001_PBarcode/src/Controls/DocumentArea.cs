@@ -109,12 +109,6 @@ namespace PBarcode.Controls
             drawArea1.Invalidate();
         }
 
-        public override void Refresh()
-        {
-            base.Refresh();
-            drawArea1.Refresh();
-        }
-
         private void drawArea1_DocumentChanged(object sender, EventArgs e)
         {
             LayoutDrawArea();

@@ -55,8 +55,6 @@ namespace PBarcode.Controls
         /// <summary>
         /// The selected tool; null means the pointer. The matching button is shown checked.
         /// </summary>
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Tool SelectedTool
         {
             get { return selectedTool; }
