@@ -109,6 +109,32 @@ namespace PBarcode.Tests
             Assert.Equal("EDITOR QR 42", Decode(doc));
         }
 
+        // A reopened editor shows what OK stored: the QR version, a bold caption, the DataBar EC level.
+        [Fact]
+        public void QrVersionBoldCaptionAndDatabarEcLevelSurviveOkAndReopen()
+        {
+            Document doc = new Document();
+            DrawBarCode barcode = NewBarcode(doc);
+            FrmBarCodeEditor editor = Open(barcode, doc);
+            Field<RadioButton>(editor, "RadioButton5").Checked = true;
+            Field<ComboBox>(editor, "comboBox4").SelectedItem = "QR Code Font";
+            Field<ComboBox>(editor, "qr_version").SelectedItem = "V05";
+            var qr = Field<IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode>(editor, "QRCODE1");
+            qr.CaptionFontBelow = new Font("Verdana", 10, FontStyle.Bold);
+            Assert.Null(ClickOk(editor));
+
+            Assert.True(barcode.QRCODE1.CaptionFontBelow.Bold);
+            Assert.Equal("V05", Field<ComboBox>(Open(barcode, doc), "qr_version").Text);
+
+            DrawBarCode databar = NewBarcode(doc);
+            editor = Open(databar, doc);
+            Field<RadioButton>(editor, "RadioButton5").Checked = true;
+            Field<ComboBox>(editor, "comboBox4").SelectedItem = "Databar Font";
+            Field<ComboBox>(editor, "databar_pdf_ec_lavel").SelectedItem = "3";
+            Assert.Null(ClickOk(editor));
+            Assert.Equal("3", Field<ComboBox>(Open(databar, doc), "databar_pdf_ec_lavel").Text);
+        }
+
         [Fact]
         public void OkOnLinearCode128WritesValueSymbologyAndFooterBack()
         {

@@ -323,7 +323,7 @@ namespace PBarcode.Objects.Editors
                             break;
                     }
                     // This maps ecAuto to "0" and each level Ln to n + 1; for example L3 becomes
-                    // "4". The text is overwritten later in this branch by the enum's own name.
+                    // "4". The text is overwritten later in this branch by the level's number.
                     switch (_DrawSource.Databar.PDFErrorCorrectionLevel)
                     {
                         case IDAutomation.Windows.Forms.Databar_Barcode.PDF417.ErrorCorrectionLevels.ecAuto:
@@ -366,9 +366,9 @@ namespace PBarcode.Objects.Editors
                     // NumericUpDown accepts and within its range.
                     this.databar_pdf_columns.Value = _DrawSource.Databar.PDFColumns;
                     this.databar_pdf_rows.Value = _DrawSource.Databar.PDFRows;
-                    // This replaces the numeric text set by the switch above with the enum's name,
-                    // such as "L3".
-                    this.databar_pdf_ec_lavel.Text = _DrawSource.Databar.PDFErrorCorrectionLevel.ToString();
+                    // This replaces the text set by the switch above with the level's number, the
+                    // list item that OK reads back ("3" for L3).
+                    this.databar_pdf_ec_lavel.Text = ((int)_DrawSource.Databar.PDFErrorCorrectionLevel).ToString();
                     this.databar_pdf_mode.Text = _DrawSource.DDatabarPDFMODE;
                     this.databar_supp_sepration.Value = Convert.ToDecimal(_DrawSource.Databar.SuppSeparationCM);
                     // Any text position other than Top leaves the box unchecked.
@@ -889,132 +889,127 @@ namespace PBarcode.Objects.Editors
                             this.qr_ec_lavel.Text = "M";
                             break;
                     }
-                    // Version enums map to list positions in order. R5X3 and R5X4 both use index
-                    // 17, and each index after that follows from this table, so inserting a list
-                    // item shifts every later one.
+                    // The list holds Auto, then V01 to V40 without V17, in this order.
                     switch (this.QRCODE1.Version)
                     {
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R1X1:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.Auto:
                             this.qr_version.SelectedIndex = 0;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R1X2:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V01:
                             this.qr_version.SelectedIndex = 1;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R1X3:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V02:
                             this.qr_version.SelectedIndex = 2;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R1X4:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V03:
                             this.qr_version.SelectedIndex = 3;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R2X1:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V04:
                             this.qr_version.SelectedIndex = 4;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R2X2:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V05:
                             this.qr_version.SelectedIndex = 5;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R2X3:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V06:
                             this.qr_version.SelectedIndex = 6;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R2X4:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V07:
                             this.qr_version.SelectedIndex = 7;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R3X1:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V08:
                             this.qr_version.SelectedIndex = 8;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R3X2:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V09:
                             this.qr_version.SelectedIndex = 9;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R3X3:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V10:
                             this.qr_version.SelectedIndex = 10;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R3X4:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V11:
                             this.qr_version.SelectedIndex = 11;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R4X1:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V12:
                             this.qr_version.SelectedIndex = 12;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R4X2:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V13:
                             this.qr_version.SelectedIndex = 13;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R4X3:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V14:
                             this.qr_version.SelectedIndex = 14;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R4X4:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V15:
                             this.qr_version.SelectedIndex = 15;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R5X2:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V16:
                             this.qr_version.SelectedIndex = 16;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R5X3:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V18:
                             this.qr_version.SelectedIndex = 17;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R5X4:
-                            this.qr_version.SelectedIndex = 17;
-                            break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R5X5:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V19:
                             this.qr_version.SelectedIndex = 18;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R5X6:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V20:
                             this.qr_version.SelectedIndex = 19;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R5X7:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V21:
                             this.qr_version.SelectedIndex = 20;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R6X3:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V22:
                             this.qr_version.SelectedIndex = 21;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R6X4:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V23:
                             this.qr_version.SelectedIndex = 22;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R6X5:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V24:
                             this.qr_version.SelectedIndex = 23;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R6X6:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V25:
                             this.qr_version.SelectedIndex = 24;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R6X7:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V26:
                             this.qr_version.SelectedIndex = 25;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R7X3:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V27:
                             this.qr_version.SelectedIndex = 26;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R7X4:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V28:
                             this.qr_version.SelectedIndex = 27;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R7X5:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V29:
                             this.qr_version.SelectedIndex = 28;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R7X7:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V30:
                             this.qr_version.SelectedIndex = 29;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R8X4:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V31:
                             this.qr_version.SelectedIndex = 30;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R8X5:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V32:
                             this.qr_version.SelectedIndex = 31;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R8X6:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V33:
                             this.qr_version.SelectedIndex = 32;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R8X7:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V34:
                             this.qr_version.SelectedIndex = 33;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R9X5:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V35:
                             this.qr_version.SelectedIndex = 34;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R9X6:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V36:
                             this.qr_version.SelectedIndex = 35;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R9X7:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V37:
                             this.qr_version.SelectedIndex = 36;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R10X5:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V38:
                             this.qr_version.SelectedIndex = 37;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R10X6:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V39:
                             this.qr_version.SelectedIndex = 38;
                             break;
-                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.R10X7:
+                        case IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode.Versions.V40:
                             this.qr_version.SelectedIndex = 39;
                             break;
                     }

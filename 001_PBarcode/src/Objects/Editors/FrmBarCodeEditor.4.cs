@@ -572,10 +572,8 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                             // 18.9, which rounds to 19.
                             double databar_top = (Convert.ToDouble(this.databar_top.Value) * 3.78);
                             double databar_left = (Convert.ToDouble(this.databar_left.Value) * 3.78);
-                            // The caption fonts are rebuilt as Regular, so any bold or italic
-                            // style chosen earlier is dropped.
-                            Databar1.CaptionFontAbove = new Font(Databar1.CaptionFontAbove.Name, Databar1.CaptionFontAbove.Size, FontStyle.Regular); ;
-                            Databar1.CaptionFontBelow = new Font(Databar1.CaptionFontBelow.Name, Databar1.CaptionFontBelow.Size, FontStyle.Regular); ;
+                            Databar1.CaptionFontAbove = new Font(Databar1.CaptionFontAbove.Name, Databar1.CaptionFontAbove.Size, Databar1.CaptionFontAbove.Style); ;
+                            Databar1.CaptionFontBelow = new Font(Databar1.CaptionFontBelow.Name, Databar1.CaptionFontBelow.Size, Databar1.CaptionFontBelow.Style); ;
                             if ((this.chk_databar_transparent.Checked == true))
                             {
                                 this.Databar1.BackColor = Color.Transparent;
@@ -1168,8 +1166,8 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                                 {
                                     PDF417Barcode1.PDFMode = IDAutomation.Windows.Forms.PDF417Barcode.PDF417Barcode.PDF417Modes.Text;
                                 }
-                                PDF417Barcode1.CaptionFontAbove = new Font(this.PDF417Barcode1.CaptionFontAbove.Name, this.PDF417Barcode1.CaptionFontAbove.Size, FontStyle.Regular); ;
-                                PDF417Barcode1.CaptionFontBelow = new Font(this.PDF417Barcode1.CaptionFontBelow.Name, this.PDF417Barcode1.CaptionFontBelow.Size, FontStyle.Regular); ;
+                                PDF417Barcode1.CaptionFontAbove = new Font(this.PDF417Barcode1.CaptionFontAbove.Name, this.PDF417Barcode1.CaptionFontAbove.Size, this.PDF417Barcode1.CaptionFontAbove.Style); ;
+                                PDF417Barcode1.CaptionFontBelow = new Font(this.PDF417Barcode1.CaptionFontBelow.Name, this.PDF417Barcode1.CaptionFontBelow.Size, this.PDF417Barcode1.CaptionFontBelow.Style); ;
                                 double pdf417_top = (Convert.ToDouble(this.pdf_top.Value) * 3.78);
                                 double pdf417_left = (Convert.ToDouble(this.pdf_left.Value) * 3.78);
                                 this.tempimage = this.PDF417Barcode1.IndependentEMF;
@@ -1454,8 +1452,8 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                             this.QRCODE1.DataToEncode = this.qrcode_value.Text;
                             this.QRCODE1.CaptionAbove = "DEMO";
                             this.QRCODE1.CaptionBelow = this.qr_footer.Text;
-                            QRCODE1.CaptionFontAbove = new Font(this.QRCODE1.CaptionFontAbove.Name, this.QRCODE1.CaptionFontAbove.Size, FontStyle.Regular); ;
-                            QRCODE1.CaptionFontBelow = new Font(this.QRCODE1.CaptionFontBelow.Name, this.QRCODE1.CaptionFontBelow.Size, FontStyle.Regular); ;
+                            QRCODE1.CaptionFontAbove = new Font(this.QRCODE1.CaptionFontAbove.Name, this.QRCODE1.CaptionFontAbove.Size, this.QRCODE1.CaptionFontAbove.Style); ;
+                            QRCODE1.CaptionFontBelow = new Font(this.QRCODE1.CaptionFontBelow.Name, this.QRCODE1.CaptionFontBelow.Size, this.QRCODE1.CaptionFontBelow.Style); ;
                             this._DrawSource.Printthisobject = !(this.checkBox7.Checked);
                             this.QRCODE1.XDimensionCM = this.qr_xdimention.Value.ToString();
                             this.QRCODE1.CaptionTopSpace = this.qr_header_margin.Value.ToString();
