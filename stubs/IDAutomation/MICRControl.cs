@@ -87,5 +87,15 @@ namespace IDAutomation.Windows.Forms.MICRControl
 				return Render.Image(s);
 			}
 		}
+
+		/// <summary>Placed on a form, the control shows its own image.</summary>
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			using (Bitmap image = MICRImage)
+			{
+				if (FitControlToBarcode) Size = image.Size;
+				e.Graphics.DrawImage(image, 0, 0);
+			}
+		}
 	}
 }

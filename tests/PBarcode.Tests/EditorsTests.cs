@@ -73,7 +73,8 @@ namespace PBarcode.Tests
             FrmDocumentPropertiesEditor f = new FrmDocumentPropertiesEditor { Document = doc };
             Field<TextBox>(f, "tName").Text = "Card";
             Field<NumericUpDown>(f, "nWidth").Value = 120;
-            Field<ComboBox>(f, "cPanels").SelectedItem = FlotingNumbers.Four;
+            Field<ComboBox>(f, "cPanels").SelectedItem = FlotingNumbers.Two;
+            f.GetType().GetMethod("Panels_Changed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
             Field<ComboBox>(f, "cShape").SelectedIndex = 2;
             Field<TextBox>(f, "tPassword").Text = "pw";
             Ok(f);
@@ -81,7 +82,9 @@ namespace PBarcode.Tests
             Assert.Equal("Card", doc.Name);
             Assert.Equal(120, doc.Width);
             Assert.Equal(50, doc.Height);
-            Assert.Equal(FlotingNumbers.Four, doc.NumbersOfFloting);
+            Assert.Equal(FlotingNumbers.Two, doc.NumbersOfFloting);
+            Assert.Equal(2, doc.NumberOfRows); // the back lies above the front
+            Assert.Equal(1, doc.NumberOfColumns);
             Assert.Equal(2, doc.Imageindex);
             Assert.Equal("pw", doc.Password);
             Assert.True(doc.IsDirty);

@@ -6,9 +6,10 @@ using static PBarcode.Objects.Editors.FormRows;
 namespace PBarcode.Objects.Editors
 {
     /// <summary>
-    /// Label properties: name, size in millimetres, rows and columns of labels on the sheet, the
-    /// number of panels, their layout, the panel shape and the password. OK writes them to the
-    /// Document and marks it dirty when anything but the password changed (callers check that).
+    /// Label properties: name, panel size in millimetres, the rows and columns in which the panels
+    /// lie on the card, the number of panels, their layout, the panel shape and the password. OK
+    /// writes them to the Document and marks it dirty when anything but the password changed
+    /// (callers check that).
     /// </summary>
     public class FrmDocumentPropertiesEditor : Form
     {
@@ -52,7 +53,22 @@ namespace PBarcode.Objects.Editors
             cLayout = Row(this, 10, 166, "Panel layout:", EnumList(typeof(FillPrintMode)));
             cShape = Row(this, 10, 192, "Panel shape:", List("Rectangle", "Rounded rectangle", "Ellipse", "Ring"));
             tPassword = Row(this, 10, 218, "Password:", new TextBox { Width = 120, UseSystemPasswordChar = true });
+            cPanels.SelectionChangeCommitted += Panels_Changed;
+            cLayout.SelectionChangeCommitted += Panels_Changed;
             Dialog(this, 270, 295, bOk_Click);
+        }
+
+        /// <summary>
+        /// Print and export fill the card's rows and columns with the panels, so a new choice of
+        /// panels or layout sets the grid that holds them: two panels lie one above the other when
+        /// horizontal (the back turned over the front), side by side when vertical.
+        /// </summary>
+        private void Panels_Changed(object sender, EventArgs e)
+        {
+            FlotingNumbers panels = (FlotingNumbers)cPanels.SelectedItem;
+            bool horizontal = (FillPrintMode)cLayout.SelectedItem == FillPrintMode.Horizontal;
+            Set(nRows, panels == FlotingNumbers.One || (panels == FlotingNumbers.Two && !horizontal) ? 1 : 2);
+            Set(nColumns, panels == FlotingNumbers.One || (panels == FlotingNumbers.Two && horizontal) ? 1 : 2);
         }
 
         private void bOk_Click(object sender, EventArgs e)
