@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Windows.Forms;
 
 using PBarcode.Attributes;
@@ -8,10 +7,10 @@ using PBarcode.Objects;
 namespace PBarcode.Tools
 {
 	/// <summary>
-	/// Tool for drawing stars: press at one corner and drag to the opposite one.
+	/// Tool for drawing stars: dragged like a rectangle.
 	/// </summary>
 	[ToolAtribute("Star", @"Resources.star.png", Order = 4)]
-	public class ToolStar : ToolObject
+	public class ToolStar : ToolRectangle
 	{
 		public ToolStar()
 		{
@@ -21,17 +20,6 @@ namespace PBarcode.Tools
 		public override void OnMouseDown(DrawArea drawArea, MouseEventArgs e)
 		{
 			AddNewObject(drawArea, new DrawStar(e.X, e.Y, 1, 1));
-		}
-
-		public override void OnMouseMove(DrawArea drawArea, MouseEventArgs e)
-		{
-			drawArea.Cursor = Cursor;
-			if (e.Button == MouseButtons.Left)
-			{
-				// Handle 5 is the bottom-right corner.
-				drawArea.Document.Items[0].MoveHandleTo(new Point(e.X, e.Y), 5);
-				drawArea.Refresh();
-			}
 		}
 	}
 }
