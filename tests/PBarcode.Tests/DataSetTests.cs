@@ -29,6 +29,11 @@ namespace PBarcode.Tests
             Directory.CreateDirectory(Folder);
             temp = Path.Combine(Path.GetTempPath(), prefix.TrimEnd('-'));
             Directory.CreateDirectory(temp);
+            // Mono's file dialog opens in the folder it used last (kept in ~/.mono/mwf_config); one deleted since
+            // makes it stop on a message of its own, so every run starts in this test's folder.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")
+                ?.GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                ?.Invoke(null, new object[] { "FileDialog", "LastFolder", temp });
         }
 
         public void Dispose()
