@@ -128,22 +128,10 @@ namespace LinearBarCode
 						if (CheckCharacter && data != null) check = Render.Mod43(data);
 						break;
 					case Symbologies.Code93: case Symbologies.Code93Ext: s.Format = BarcodeFormat.CODE_93; break;
-					case Symbologies.EAN13:
-						s.Format = BarcodeFormat.EAN_13;
-						if (digits && data.Length == 12) text += Render.Mod10(data);
-						break;
-					case Symbologies.EAN8:
-						s.Format = BarcodeFormat.EAN_8;
-						if (digits && data.Length == 7) text += Render.Mod10(data);
-						break;
-					case Symbologies.UPCA:
-						s.Format = BarcodeFormat.UPC_A;
-						if (digits && data.Length == 11) text += Render.Mod10(data);
-						break;
-					case Symbologies.UPCE:
-						s.Format = BarcodeFormat.UPC_E;
-						if (digits && data.Length == 6) text = data = UPCESystem.Trim() + data;
-						break;
+					case Symbologies.EAN13: Render.EanUpc(s, BarcodeFormat.EAN_13, digits, ref data, ref text, UPCESystem); break;
+					case Symbologies.EAN8: Render.EanUpc(s, BarcodeFormat.EAN_8, digits, ref data, ref text, UPCESystem); break;
+					case Symbologies.UPCA: Render.EanUpc(s, BarcodeFormat.UPC_A, digits, ref data, ref text, UPCESystem); break;
+					case Symbologies.UPCE: Render.EanUpc(s, BarcodeFormat.UPC_E, digits, ref data, ref text, UPCESystem); break;
 					case Symbologies.Interleaved2of5:
 						s.Format = BarcodeFormat.ITF;
 						if (digits && CheckCharacter) check = Render.Mod10(data).ToString();

@@ -114,6 +114,19 @@ namespace IDAutomation.StandIn
 			return (char)('0' + (10 - sum % 10) % 10);
 		}
 
+		/// <summary>
+		/// EAN-13, EAN-8, UPC-A and UPC-E: digits without their check digit show it in the text; a
+		/// 6-digit UPC-E gets its number system in front.
+		/// </summary>
+		public static void EanUpc(Spec s, BarcodeFormat format, bool digits, ref string data, ref string text, string upceSystem)
+		{
+			s.Format = format;
+			int bare = format == BarcodeFormat.EAN_13 ? 12 : format == BarcodeFormat.EAN_8 ? 7 : format == BarcodeFormat.UPC_A ? 11 : 6;
+			if (!digits || data.Length != bare) return;
+			if (format == BarcodeFormat.UPC_E) text = data = upceSystem.Trim() + data;
+			else text += Mod10(data);
+		}
+
 		/// <summary>Luhn mod-10 check digit (MSI Plessey).</summary>
 		public static char Luhn(string digits)
 		{
