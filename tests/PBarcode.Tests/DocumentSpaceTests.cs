@@ -117,14 +117,15 @@ namespace PBarcode.Tests
             Assert.False(Area.CanUndo);
             Call("UndoAction");                                 // nothing to undo: no error
             Tool("Rectangle"); Drag(10, 10, 60, 40);
+            Tool("Pointer"); Drag(30, 20, 40, 25);              // the move
             ToolStripMenuItem undo = Get<ToolStripMenuItem>("mUndo"), redo = Get<ToolStripMenuItem>("mRedo");
             ds.SetStateOfControls();
             Assert.True(undo.Enabled);
-            undo.PerformClick();
+            undo.PerformClick(); undo.PerformClick();
             Assert.Equal(0, Items.Count);
             ds.SetStateOfControls();
-            redo.PerformClick();
-            Assert.Equal(1, Items.Count);
+            redo.PerformClick(); redo.PerformClick();
+            Assert.Equal(new Rectangle(20, 15, 50, 30), ((DrawRectangle)Items.Single()).Rectangle);
         }
 
         [Fact]

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Reflection;
 using PBarcode.Objects;
 
 namespace PBarcode.Core
@@ -204,8 +206,8 @@ namespace PBarcode.Core
     /// </summary>
     public class CommandChangeState : UndoCommand
     {
-        private List<KeyValuePair<int, DrawObject>> oldState;
-        private List<KeyValuePair<int, DrawObject>> newState;
+        private List<KeyValuePair<DrawObject, DrawObject>> oldState;
+        private List<KeyValuePair<DrawObject, DrawObject>> newState;
 
         public CommandChangeState(GraphicsList list)
         {
@@ -217,31 +219,32 @@ namespace PBarcode.Core
             newState = Snapshot(list);
         }
 
-        private static List<KeyValuePair<int, DrawObject>> Snapshot(GraphicsList list)
+        private static List<KeyValuePair<DrawObject, DrawObject>> Snapshot(GraphicsList list)
         {
-            List<KeyValuePair<int, DrawObject>> state = new List<KeyValuePair<int, DrawObject>>();
+            List<KeyValuePair<DrawObject, DrawObject>> state = new List<KeyValuePair<DrawObject, DrawObject>>();
             foreach (DrawObject o in list.Selection)
-                state.Add(new KeyValuePair<int, DrawObject>(list.IndexOf(o), (DrawObject)o.Clone()));
+                state.Add(new KeyValuePair<DrawObject, DrawObject>(o, (DrawObject)o.Clone()));
             return state;
         }
 
-        private static void Replace(GraphicsList list, List<KeyValuePair<int, DrawObject>> state)
+        // The snapshot's values go back into the object itself, so that the other commands,
+        // which hold the objects, still find them in the list.
+        private static void Restore(List<KeyValuePair<DrawObject, DrawObject>> state)
         {
-            foreach (KeyValuePair<int, DrawObject> s in state)
-            {
-                list.Remove(list[s.Key]);
-                list.Insert(s.Key, (DrawObject)s.Value.Clone());
-            }
+            foreach (KeyValuePair<DrawObject, DrawObject> s in state)
+                for (Type t = s.Key.GetType(); t != null; t = t.BaseType)
+                    foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        f.SetValue(s.Key, f.GetValue(s.Value));
         }
 
         public override void Undo(GraphicsList list)
         {
-            Replace(list, oldState);
+            Restore(oldState);
         }
 
         public override void Redo(GraphicsList list)
         {
-            Replace(list, newState);
+            Restore(newState);
         }
     }
 
