@@ -11,7 +11,7 @@ namespace PBarcode
     /// </summary>
     public class MainForm : Form
     {
-        private const string Title = "ELTETIX Birthday Cards Designer";
+        private static readonly string Title = Application.ProductName;
         private DocumentSpace documentSpace;
 
         public MainForm()

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using PBarcode.Controls;
 using PBarcode.Core;
 using PBarcode.IO;
@@ -231,6 +232,9 @@ namespace PBarcode.Tests
             box.Text = "x";
             Call("tZoom_KeyDown_1", null, new KeyEventArgs(Keys.Return));
             Assert.Equal(1f, Editor.Zoom);                      // bad text falls back to 100 %
+            Editor.Zoom = 2f; box.Text = "xx";
+            Click("tZoom_Leave");                               // left without Return
+            Assert.Equal(1f, Editor.Zoom);
 
             Click("stretchtofit_Click");
             Size view = Editor.ClientSize;
@@ -254,6 +258,21 @@ namespace PBarcode.Tests
             Click("toolStripButton5_Click_1");                  // Front
             Assert.IsType<DrawRectangle>(Items[0]);
             Assert.Equal(1, Items.Count);
+        }
+
+        [Fact]
+        public void ComRegisterHooksWriteAndRemoveTheControlKeys()
+        {
+            string clsid = @"CLSID\" + typeof(DocumentSpace).GUID.ToString("B");
+            DocumentSpace.Register(typeof(DocumentSpace));
+            using (RegistryKey key = Registry.ClassesRoot.OpenSubKey(clsid))
+            {
+                Assert.Equal(4, key.SubKeyCount);               // Control, MiscStatus, TypeLib, Version
+                Assert.NotNull(key.OpenSubKey("TypeLib").GetValue(""));
+            }
+            DocumentSpace.UnRegister(typeof(DocumentSpace));
+            using (RegistryKey key = Registry.ClassesRoot.OpenSubKey(clsid))
+                Assert.Empty(key.GetSubKeyNames());
         }
 
         [Fact]

@@ -3239,11 +3239,19 @@ namespace PBarcode.Controls
             else
             {
                 // On leaving the box, a value under 25% is shown as 25%, but the editor zoom is
-                // not changed here.
-                float x = float.Parse((Convert.ToDouble(tZoom.Text.Replace("%", "")) / 100).ToString());
-                if (x < 0.25)
+                // not changed here; text that is not a number falls back to 100%.
+                try
                 {
-                    tZoom.Text = "25%";
+                    float x = float.Parse((Convert.ToDouble(tZoom.Text.Replace("%", "")) / 100).ToString());
+                    if (x < 0.25)
+                    {
+                        tZoom.Text = "25%";
+                    }
+                }
+                catch
+                {
+                    tZoom.Text = "100%";
+                    editor.Zoom = 1f;
                 }
             }
         }

@@ -23,8 +23,9 @@ namespace PBarcode.Interop
                 key.CreateSubKey("Control").Close();
                 using (RegistryKey misc = key.CreateSubKey("MiscStatus"))
                     misc.SetValue("", "131457");
+                // The assembly's [Guid] is its type library's ID (Mono lacks GetTypeLibGuidForAssembly).
                 using (RegistryKey typeLib = key.CreateSubKey("TypeLib"))
-                    typeLib.SetValue("", Marshal.GetTypeLibGuidForAssembly(t.Assembly).ToString("B"));
+                    typeLib.SetValue("", new Guid(((GuidAttribute)Attribute.GetCustomAttribute(t.Assembly, typeof(GuidAttribute))).Value).ToString("B"));
                 Version v = t.Assembly.GetName().Version;
                 using (RegistryKey version = key.CreateSubKey("Version"))
                     version.SetValue("", v.Major + "." + v.Minor);
