@@ -116,12 +116,14 @@ namespace IDAutomation.StandIn
 
 		/// <summary>
 		/// EAN-13, EAN-8, UPC-A and UPC-E: digits without their check digit show it in the text; a
-		/// 6-digit UPC-E gets its number system in front.
+		/// 6-digit UPC-E gets its number system in front. A full-length value loses its given check
+		/// digit, which is computed again.
 		/// </summary>
 		public static void EanUpc(Spec s, BarcodeFormat format, bool digits, ref string data, ref string text, string upceSystem)
 		{
 			s.Format = format;
 			int bare = format == BarcodeFormat.EAN_13 ? 12 : format == BarcodeFormat.EAN_8 ? 7 : format == BarcodeFormat.UPC_A ? 11 : 6;
+			if (digits && data.Length == (format == BarcodeFormat.UPC_E ? 8 : bare + 1)) text = data = data.Remove(data.Length - 1);
 			if (!digits || data.Length != bare) return;
 			if (format == BarcodeFormat.UPC_E) text = data = upceSystem.Trim() + data;
 			else text += Mod10(data);

@@ -89,6 +89,18 @@ namespace PBarcode.Tests
             return barcode;
         }
 
+        // The linear tab filled in as the user does, then OK.
+        private static DrawBarCode OkOnLinear(Document doc, string font, string value, string angle)
+        {
+            DrawBarCode barcode = NewBarcode(doc);
+            FrmBarCodeEditor editor = Open(barcode, doc);
+            Field<ComboBox>(editor, "comboBox3").SelectedItem = font;
+            Field<TextBox>(editor, "tbText").Text = value;
+            Field<ComboBox>(editor, "ComboBox1").SelectedItem = angle;
+            Assert.Null(ClickOk(editor));
+            return barcode;
+        }
+
         [Fact]
         public void OkOnQrValueGivesTheObjectADecodableQrSymbol()
         {
@@ -153,6 +165,22 @@ namespace PBarcode.Tests
             Assert.Equal("DEMO", barcode.Barcodeheader);
             Assert.True(doc.IsDirty);
             Assert.Equal("LINEAR-128", Decode(doc));
+        }
+
+        [Fact]
+        public void OkOnCode128At90GivesTheObjectARotatedImage()
+        {
+            DrawBarCode barcode = OkOnLinear(new Document(), "Code 128 Font", "ROTATED", "90");
+            Assert.True(barcode.Ibarcode.Height > barcode.Ibarcode.Width);
+        }
+
+        // The editor accepts a full-length EAN-13; the label carries it with its right check digit.
+        [Fact]
+        public void OkOnEan13WithAWrongLastDigitDrawsItWithTheRightOne()
+        {
+            Document doc = new Document();
+            OkOnLinear(doc, "EAN13 Font", "5901234123458", "0");
+            Assert.Equal("5901234123457", Decode(doc));
         }
 
         // OK reports invalid values with a message box; these are the rules it rests on.

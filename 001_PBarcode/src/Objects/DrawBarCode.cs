@@ -3825,7 +3825,7 @@ namespace PBarcode.Objects
 		/// earlier settings until this runs, so images taken from a control before this call show
 		/// the old settings.
 		/// </summary>
-		private void SetLinearBarcodeProperties()
+		internal void SetLinearBarcodeProperties()
 		{
 
 			Linear_Barcode.DataToEncode = this.Value;

@@ -1771,17 +1771,6 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                         // encoded data, while Ibarcode, read at the end, does.
                         this._DrawSource.Rectangle = new Rectangle(Convert.ToInt32(linear_top), Convert.ToInt32(linear_left), idauto1.IndependentEMF.Width, idauto1.IndependentEMF.Height);
                         this._DrawSource.Color = Color.Blue;
-                        // Only UCC/EAN-128 enables tilde processing, with the value converted by
-                        // UCC128. Every other font encodes the text as typed.
-                        if ((this.comboBox3.Text == "UCC/EAN-128 Font"))
-                        {
-                            idauto1.ApplyTilde = true;
-                            idauto1.DataToEncode = UCC128(this.tbText.Text);
-                        }
-                        else
-                        {
-                            idauto1.ApplyTilde = false;
-                        }
                         if ((this.checkBox6.Checked == true))
                         {
                             idauto1.ShowTextLocation = LinearBarCode.Barcode.HRTextPositions.Above;
@@ -1822,6 +1811,18 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                         // Firstinput is set only on the linear path.
                         this._DrawSource.Firstinput = true;
                         this._DrawSource.Linear_Barcode = idauto1;
+                        this._DrawSource.SetLinearBarcodeProperties();
+                        // Only UCC/EAN-128 enables tilde processing, with the value converted by
+                        // UCC128. Every other font encodes the text as typed.
+                        if ((this.comboBox3.Text == "UCC/EAN-128 Font"))
+                        {
+                            idauto1.ApplyTilde = true;
+                            idauto1.DataToEncode = UCC128(this.tbText.Text);
+                        }
+                        else
+                        {
+                            idauto1.ApplyTilde = false;
+                        }
                         this._DrawSource.Ibarcode = idauto1.IndependentEMF;
                     }
                     catch
