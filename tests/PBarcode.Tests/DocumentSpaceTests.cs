@@ -168,6 +168,21 @@ namespace PBarcode.Tests
         }
 
         [Fact]
+        public void AlignAndOrderRedrawTheDrawArea()
+        {
+            NewDocument(FlotingNumbers.One);
+            Tool("Rectangle"); Drag(100, 50, 140, 70);
+            bool redrawn = false;
+            Area.Invalidated += delegate { redrawn = true; };   // Mono invalidates only direct children
+            foreach (string h in new[] { "toolStripButton2_Click_2", "toolStripButton3_Click_1", "thcenter_Click", "toolStripButton4_Click", "toolStripButton5_Click", "tvcenter_Click", "BringSelectionToFront", "SendSelectionToBack" })
+            {
+                redrawn = false;
+                if (h.Contains("_")) Click(h); else Call(h);      // click handlers, or the two order methods
+                Assert.True(redrawn, h);
+            }
+        }
+
+        [Fact]
         public void BringToFrontSendToBackAndLock()
         {
             NewDocument(FlotingNumbers.One);

@@ -2787,7 +2787,7 @@ namespace PBarcode.Controls
             currentDocument.MoveSelectionToFront();
             editor.drawArea1.AddCommandToHistory(CBF);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void SendSelectionToBack()
@@ -2799,7 +2799,7 @@ namespace PBarcode.Controls
             currentDocument.MoveSelectionToBack();
             editor.drawArea1.AddCommandToHistory(CSB);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
         #endregion Methods
         #region event apropostoolstrip
@@ -3460,7 +3460,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void toolStripButton3_Click_1(object sender, EventArgs e)
@@ -3473,7 +3473,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void toolStripButton4_Click(object sender, EventArgs e)
@@ -3486,7 +3486,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void toolStripButton5_Click(object sender, EventArgs e)
@@ -3499,7 +3499,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void tSendToBack_Click(object sender, EventArgs e)
@@ -3517,7 +3517,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void thcenter_Click(object sender, EventArgs e)
@@ -3531,7 +3531,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void leftToolStripMenuItem_Click(object sender, EventArgs e)
