@@ -2787,7 +2787,7 @@ namespace PBarcode.Controls
             currentDocument.MoveSelectionToFront();
             editor.drawArea1.AddCommandToHistory(CBF);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void SendSelectionToBack()
@@ -2799,7 +2799,7 @@ namespace PBarcode.Controls
             currentDocument.MoveSelectionToBack();
             editor.drawArea1.AddCommandToHistory(CSB);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
         #endregion Methods
         #region event apropostoolstrip
@@ -3468,7 +3468,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void toolStripButton3_Click_1(object sender, EventArgs e)
@@ -3481,7 +3481,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void toolStripButton4_Click(object sender, EventArgs e)
@@ -3494,7 +3494,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void toolStripButton5_Click(object sender, EventArgs e)
@@ -3507,7 +3507,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void tSendToBack_Click(object sender, EventArgs e)
@@ -3525,7 +3525,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void thcenter_Click(object sender, EventArgs e)
@@ -3539,7 +3539,7 @@ namespace PBarcode.Controls
             changestate.NewState(currentDocument.Items);
             editor.drawArea1.AddCommandToHistory(changestate);
             this.currentDocument_SelectedObjectChange();
-            this.Refresh();
+            editor.Refresh();
         }
 
         private void leftToolStripMenuItem_Click(object sender, EventArgs e)
