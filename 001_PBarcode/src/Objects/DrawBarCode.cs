@@ -4065,11 +4065,11 @@ namespace PBarcode.Objects
 					break ;
 
 				case "180":
-					this.AztecBarcode.RotationAngle = IDAutomation.Windows.Forms.AztecBarcode.AztecBarcode.RotationAngles.Rotate90;
+					this.AztecBarcode.RotationAngle = IDAutomation.Windows.Forms.AztecBarcode.AztecBarcode.RotationAngles.Rotation180;
 					break ;
 
 				case "270":
-					this.AztecBarcode.RotationAngle = IDAutomation.Windows.Forms.AztecBarcode.AztecBarcode.RotationAngles.Rotate90;
+					this.AztecBarcode.RotationAngle = IDAutomation.Windows.Forms.AztecBarcode.AztecBarcode.RotationAngles.Rotate270;
 					break ;
 				
 					
