@@ -133,6 +133,9 @@ namespace PBarcode.Objects
 		{
 			g.SmoothingMode = SmoothingMode.AntiAlias;
 			Pen pen = new Pen(Color, PenWidth);
+			pen.StartCap = Toplinecap;
+			pen.EndCap = Endlinecap;
+			pen.DashStyle = Linestyle;
 			if (startPoint.X < 0)
 				startPoint = new Point((int)0, (int)startPoint.Y);
 			if (startPoint.Y < 0)
