@@ -835,9 +835,13 @@ namespace PBarcode.Objects.Editors
 						return "USPS Tray Label Font supports only number.";
 					}
 
-				// Every Telepen value gets the failure text here, whether empty or not.
+				// An empty Telepen value gets the failure text here.
 				case "Telepen":
-					return "The Telepen Font data is incorrect.";
+					if (barcodevalue.Equals(""))
+					{
+						return "The Telepen Font data is incorrect.";
+					}
+					return "";
 				case "USS-93":
 					return "";
 			}
