@@ -154,8 +154,10 @@ namespace PBarcode.Tests
             DrawBarCode barcode = NewBarcode(doc);
             FrmBarCodeEditor editor = Open(barcode, doc);
 
+            Field<ComboBox>(editor, "comboBox3").SelectedItem = "Code 128 SET C Font";
             Field<ComboBox>(editor, "comboBox3").SelectedItem = "Code 128 Font";
             Field<TextBox>(editor, "tbText").Text = "LINEAR-128";
+            Assert.Equal("LINEAR-128", Decode(Field<PictureBox>(editor, "PictureBox2").Image));
             Field<TextBox>(editor, "TextBox9").Text = "footer text";
             Assert.Null(ClickOk(editor));
             Assert.Equal(DialogResult.OK, editor.DialogResult);

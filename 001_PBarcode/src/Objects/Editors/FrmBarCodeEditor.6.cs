@@ -142,6 +142,7 @@ namespace PBarcode.Objects.Editors
                     // whatever value it had before.
                     idauto1.ApplyTilde = false;
                     idauto1.SymbologyID = LinearBarCode.Barcode.Symbologies.Code128;
+                    idauto1.Code128Set = LinearBarCode.Barcode.Code128CharacterSets.SetAuto;
                     ENABLE_check_sum();
                     idauto1.CheckCharacter = false;
                     idauto1.CheckCharacterInText = false;
@@ -171,8 +172,8 @@ namespace PBarcode.Objects.Editors
                     CheckBox2.Enabled = false;
                     break;
                 case "Code 128 SET A Font":
-                    // Code128Set is assigned only in the fixed-set and UCC/EAN-128 cases. Plain
-                    // "Code 128 Font" and the other symbologies keep the last set chosen, and that
+                    // Code128Set is assigned only in the Code 128 and UCC/EAN-128 cases. The
+                    // other symbologies keep the last set chosen, and that
                     // set is then copied to idauto2 below.
                     idauto1.SymbologyID = LinearBarCode.Barcode.Symbologies.Code128;
                     idauto1.Code128Set = LinearBarCode.Barcode.Code128CharacterSets.SetA;
