@@ -391,8 +391,9 @@ namespace PBarcode.Objects.Editors
             else
             {
                 string path = Application.StartupPath + "\\DataSet\\" + datasource;
-                FileStream fs = File.OpenRead(path);
-                StreamReader sr = new StreamReader(fs);
+                using (FileStream fs = File.OpenRead(path))
+                using (StreamReader sr = new StreamReader(fs))
+                {
 
                 // Peek returns -1 at the end of the stream, so the loop body runs at most once. It
                 // returns the first line read.
@@ -404,6 +405,7 @@ namespace PBarcode.Objects.Editors
                     }
                     string inputString = sr.ReadLine();
                     return inputString;
+                }
                 }
 
                 return returnvalue;
