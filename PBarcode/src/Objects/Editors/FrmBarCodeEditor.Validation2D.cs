@@ -64,7 +64,7 @@ namespace PBarcode.Objects.Editors
         /// Returns true when every character is an ASCII digit. An empty string returns true. The
         /// Databar cases use this check for values of 15 or more characters.
         /// </summary>
-        private bool OnlyForCharacterstttt(string str1)
+        private bool OnlyForDigits(string str1)
         {
             int i = 0;
             i = 0;
@@ -112,7 +112,7 @@ namespace PBarcode.Objects.Editors
                             if (barvalue.Length >= 15)
                             {
                                 bool rett;
-                                rett = OnlyForCharacterstttt(barvalue);
+                                rett = OnlyForDigits(barvalue);
                                 if (rett)
                                 {
                                     return true;
@@ -163,7 +163,7 @@ namespace PBarcode.Objects.Editors
                             if (barvalue.Length >= 15)
                             {
                                 bool rett;
-                                rett = OnlyForCharacterstttt(barvalue);
+                                rett = OnlyForDigits(barvalue);
                                 if (rett)
                                 {
                                     return true;
@@ -181,7 +181,7 @@ namespace PBarcode.Objects.Editors
                             if (barvalue.Length >= 15)
                             {
                                 bool rett;
-                                rett = OnlyForCharacterstttt(barvalue);
+                                rett = OnlyForDigits(barvalue);
                                 if (rett)
                                 {
                                     return true;
@@ -199,7 +199,7 @@ namespace PBarcode.Objects.Editors
                             if (barvalue.Length >= 15)
                             {
                                 bool rett;
-                                rett = OnlyForCharacterstttt(barvalue);
+                                rett = OnlyForDigits(barvalue);
                                 if (rett)
                                 {
                                     return true;
@@ -217,7 +217,7 @@ namespace PBarcode.Objects.Editors
                             if (barvalue.Length >= 15)
                             {
                                 bool rett;
-                                rett = OnlyForCharacterstttt(barvalue);
+                                rett = OnlyForDigits(barvalue);
                                 if (rett)
                                 {
                                     return true;
