@@ -1057,14 +1057,14 @@ namespace PBarcode.Objects
 		/// </summary>
 		public override void SetRight(double deltax)
 		{
-			if (!(Islocked)) SetRectangle((int) (System.Convert.ToInt32(deltax * 3.77) - Rectangle.Width), Rectangle.Y, Rectangle.Width, Rectangle.Height);
+			if (!(Islocked)) SetRectangle(System.Convert.ToInt32(deltax * 3.77) - Rectangle.Width, Rectangle.Y, Rectangle.Width, Rectangle.Height);
 		}
 		/// <summary>
 		/// Bottom-aligns the same way: deltax 100 gives 377, so an object 77 high lands at Y = 300.
 		/// </summary>
 		public override void SetBottom(double deltax)
 		{
-			if (!(Islocked)) SetRectangle(Rectangle.X, (int) (System.Convert.ToInt32(deltax * 3.77) - Rectangle.Height), Rectangle.Width, Rectangle.Height);
+			if (!(Islocked)) SetRectangle(Rectangle.X, System.Convert.ToInt32(deltax * 3.77) - Rectangle.Height, Rectangle.Width, Rectangle.Height);
 		}
 		/// <summary>
 		/// Centres horizontally within deltax times 3.77, rounded. The integer division drops the
@@ -1076,7 +1076,7 @@ namespace PBarcode.Objects
 			{
 				{					
 					deltax = System.Convert.ToInt32(deltax * 3.77);
-					SetRectangle((int) (System.Convert.ToInt32(deltax - Rectangle.Width) / 2), Rectangle.Y, Rectangle.Width, Rectangle.Height);
+					SetRectangle(System.Convert.ToInt32(deltax - Rectangle.Width) / 2, Rectangle.Y, Rectangle.Width, Rectangle.Height);
 			    }
 				
 
@@ -1093,7 +1093,7 @@ namespace PBarcode.Objects
 				{
 
 					deltax = System.Convert.ToInt32(deltax * 3.77);
-					SetRectangle(Rectangle.X, (int) (System.Convert.ToInt32(deltax - Rectangle.Height) / 2), Rectangle.Width, Rectangle.Height);
+					SetRectangle(Rectangle.X, System.Convert.ToInt32(deltax - Rectangle.Height) / 2, Rectangle.Width, Rectangle.Height);
 				}
 			}
 		}
@@ -3393,8 +3393,8 @@ namespace PBarcode.Objects
 			Databar.CaptionBottomAlignment = (StringAlignment)this.listfordatabarbarcodes["CaptionBottomAlignment"];
 			Databar.CaptionBottomColor = (Color)this.listfordatabarbarcodes["CaptionBottomColor"];
 			Databar.CaptionBottomSpace = (float)this.listfordatabarbarcodes["CaptionBottomSpace"];
-			Databar.CaptionFontAbove = (Font)(Font)this.listfordatabarbarcodes["CaptionFontAbove"];
-			Databar.CaptionFontBelow = (Font)(Font)this.listfordatabarbarcodes["CaptionFontBelow"];
+			Databar.CaptionFontAbove = (Font)this.listfordatabarbarcodes["CaptionFontAbove"];
+			Databar.CaptionFontBelow = (Font)this.listfordatabarbarcodes["CaptionFontBelow"];
 			Databar.CaptionTopAlignment = (StringAlignment)this.listfordatabarbarcodes["CaptionTopAlignment"];
 			Databar.CaptionTopColor = (Color)this.listfordatabarbarcodes["CaptionTopColor"];
 			Databar.CaptionTopSpace = (float)this.listfordatabarbarcodes["CaptionTopSpace"];
@@ -3565,8 +3565,8 @@ namespace PBarcode.Objects
 			AztecBarcode.CaptionBottomAlignment = (StringAlignment)this.listforaztecbarcodes["CaptionBottomAlignment"];
 			AztecBarcode.CaptionBottomColor = (Color)this.listforaztecbarcodes["CaptionBottomColor"];
 			AztecBarcode.CaptionBottomSpace = (string)this.listforaztecbarcodes["CaptionBottomSpace"];
-			AztecBarcode.CaptionFontAbove = (Font)(Font)this.listforaztecbarcodes["CaptionFontAbove"];
-			AztecBarcode.CaptionFontBelow = (Font)(Font)this.listforaztecbarcodes["CaptionFontBelow"];
+			AztecBarcode.CaptionFontAbove = (Font)this.listforaztecbarcodes["CaptionFontAbove"];
+			AztecBarcode.CaptionFontBelow = (Font)this.listforaztecbarcodes["CaptionFontBelow"];
 			AztecBarcode.CaptionTopAlignment = (StringAlignment)this.listforaztecbarcodes["CaptionTopAlignment"];
 			AztecBarcode.CaptionTopColor = (Color)this.listforaztecbarcodes["CaptionTopColor"];
 			AztecBarcode.CaptionTopSpace = (string)this.listforaztecbarcodes["CaptionTopSpace"];
@@ -3623,8 +3623,8 @@ namespace PBarcode.Objects
 			DataMatrixBarcode.CaptionBottomAlignment =(StringAlignment)  this.listforDatamatrixbarrcodes["CaptionBottomAlignment"];
 			DataMatrixBarcode.CaptionBottomColor = (Color) this.listforDatamatrixbarrcodes["CaptionBottomColor"];
 			DataMatrixBarcode.CaptionBottomSpace = (string) this.listforDatamatrixbarrcodes["CaptionBottomSpace"];
-			DataMatrixBarcode.CaptionFontAbove = (Font) (Font)this.listforDatamatrixbarrcodes["CaptionFontAbove"];
-			DataMatrixBarcode.CaptionFontBelow = (Font) (Font)this.listforDatamatrixbarrcodes["CaptionFontBelow"];
+			DataMatrixBarcode.CaptionFontAbove = (Font)this.listforDatamatrixbarrcodes["CaptionFontAbove"];
+			DataMatrixBarcode.CaptionFontBelow = (Font)this.listforDatamatrixbarrcodes["CaptionFontBelow"];
 			DataMatrixBarcode.CaptionTopAlignment = (StringAlignment) this.listforDatamatrixbarrcodes["CaptionTopAlignment"];
 			DataMatrixBarcode.CaptionTopColor =(Color) this.listforDatamatrixbarrcodes["CaptionTopColor"];
 			DataMatrixBarcode.CaptionTopSpace = (string) this.listforDatamatrixbarrcodes["CaptionTopSpace"];
@@ -3740,8 +3740,8 @@ namespace PBarcode.Objects
 			PDF417.CaptionBottomAlignment =(StringAlignment)  this.listforpdfbarcode["CaptionBottomAlignment"];
 			PDF417.CaptionBottomColor =(Color)  this.listforpdfbarcode["CaptionBottomColor"];
 			PDF417.CaptionBottomSpace = (string)this.listforpdfbarcode["CaptionBottomSpace"];
-			PDF417.CaptionFontAbove =(Font) (Font)this.listforpdfbarcode["CaptionFontAbove"];
-			PDF417.CaptionFontBelow = (Font)(Font) this.listforpdfbarcode["CaptionFontBelow"];
+			PDF417.CaptionFontAbove =(Font)this.listforpdfbarcode["CaptionFontAbove"];
+			PDF417.CaptionFontBelow = (Font)this.listforpdfbarcode["CaptionFontBelow"];
 			PDF417.CaptionTopAlignment =(StringAlignment)  this.listforpdfbarcode["CaptionTopAlignment"];
 			PDF417.CaptionTopColor =(Color)  this.listforpdfbarcode["CaptionTopColor"];
 			PDF417.CaptionTopSpace =(string)  this.listforpdfbarcode["CaptionTopSpace"];
@@ -3804,8 +3804,8 @@ namespace PBarcode.Objects
 			QRCODE1.CaptionBottomAlignment = (StringAlignment)this.listforQrbarcode["CaptionBottomAlignment"];
 			QRCODE1.CaptionBottomColor = (Color)this.listforQrbarcode["CaptionBottomColor"];
 			QRCODE1.CaptionBottomSpace = (string)this.listforQrbarcode["CaptionBottomSpace"];
-			QRCODE1.CaptionFontAbove = (Font)(Font)this.listforQrbarcode["CaptionFontAbove"];
-			QRCODE1.CaptionFontBelow = (Font)(Font)this.listforQrbarcode["CaptionFontBelow"];
+			QRCODE1.CaptionFontAbove = (Font)this.listforQrbarcode["CaptionFontAbove"];
+			QRCODE1.CaptionFontBelow = (Font)this.listforQrbarcode["CaptionFontBelow"];
 			QRCODE1.CaptionTopAlignment = (StringAlignment)this.listforQrbarcode["CaptionTopAlignment"];
 			QRCODE1.CaptionTopColor = (Color)this.listforQrbarcode["CaptionTopColor"];
 			QRCODE1.CaptionTopSpace = (string)this.listforQrbarcode["CaptionTopSpace"];
