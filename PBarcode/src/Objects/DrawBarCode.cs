@@ -1057,14 +1057,14 @@ namespace PBarcode.Objects
 		/// </summary>
 		public override void SetRight(double deltax)
 		{
-			if (!(Islocked)) SetRectangle(System.Convert.ToInt32(deltax * 3.77) - Rectangle.Width, Rectangle.Y, Rectangle.Width, Rectangle.Height);
+			if (!(Islocked)) SetRectangle(System.Convert.ToInt32(deltax * PBarcode.Controls.DrawArea.PixelsPerMillimetre) - Rectangle.Width, Rectangle.Y, Rectangle.Width, Rectangle.Height);
 		}
 		/// <summary>
 		/// Bottom-aligns the same way: deltax 100 gives 377, so an object 77 high lands at Y = 300.
 		/// </summary>
 		public override void SetBottom(double deltax)
 		{
-			if (!(Islocked)) SetRectangle(Rectangle.X, System.Convert.ToInt32(deltax * 3.77) - Rectangle.Height, Rectangle.Width, Rectangle.Height);
+			if (!(Islocked)) SetRectangle(Rectangle.X, System.Convert.ToInt32(deltax * PBarcode.Controls.DrawArea.PixelsPerMillimetre) - Rectangle.Height, Rectangle.Width, Rectangle.Height);
 		}
 		/// <summary>
 		/// Centres horizontally within deltax times 3.77, rounded. The integer division drops the
@@ -1075,7 +1075,7 @@ namespace PBarcode.Objects
 			if (!(Islocked))
 			{
 				{					
-					deltax = System.Convert.ToInt32(deltax * 3.77);
+					deltax = System.Convert.ToInt32(deltax * PBarcode.Controls.DrawArea.PixelsPerMillimetre);
 					SetRectangle(System.Convert.ToInt32(deltax - Rectangle.Width) / 2, Rectangle.Y, Rectangle.Width, Rectangle.Height);
 			    }
 				
@@ -1092,7 +1092,7 @@ namespace PBarcode.Objects
 			{
 				{
 
-					deltax = System.Convert.ToInt32(deltax * 3.77);
+					deltax = System.Convert.ToInt32(deltax * PBarcode.Controls.DrawArea.PixelsPerMillimetre);
 					SetRectangle(Rectangle.X, System.Convert.ToInt32(deltax - Rectangle.Height) / 2, Rectangle.Width, Rectangle.Height);
 				}
 			}
