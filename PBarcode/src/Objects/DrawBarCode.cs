@@ -504,7 +504,6 @@ namespace PBarcode.Objects
 			bool ret = false;
 			try
 			{
-				ret = false;
 				if (string.IsNullOrEmpty(barvalue)) return false;
 				switch (Fontname)
 				{
