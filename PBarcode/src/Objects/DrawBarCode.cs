@@ -2890,8 +2890,6 @@ namespace PBarcode.Objects
 			_ibarcode1.SymbologyID = LinearBarCode.Barcode.Symbologies.Codabar;
 			_ibarcode1.Resolution = LinearBarCode.Barcode.Resolutions.SCREEN_DISPLAY_96_DPI;
 			Ibarcode = _ibarcode1.IndependentEMF;
-			BarCodeFormat = BarCodeFormat;
-			BarcodeLocation = this.BarcodeLocation;
 		}
 		private Color _Aztecbarbackcolor = Color.White;
 		private Color _Aztecbarforcolor = Color.Black;
@@ -2918,7 +2916,6 @@ namespace PBarcode.Objects
 			_ibarcode1.SymbologyID = LinearBarCode.Barcode.Symbologies.Codabar;
 			_ibarcode1.Resolution = LinearBarCode.Barcode.Resolutions.SCREEN_DISPLAY_96_DPI;
 			Ibarcode = _ibarcode1.IndependentEMF;
-			BarCodeFormat = BarCodeFormat;
 			BarcodeLocation = locate;		
 			SetRectangle(Convert.ToInt32(locate.X), Convert.ToInt32(locate.Y), Ibarcode.Width, Ibarcode.Height);
 		}
