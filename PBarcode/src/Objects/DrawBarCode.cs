@@ -38,7 +38,7 @@ namespace PBarcode.Objects
 		/// </summary>
 		private System.Drawing.Image tmpig;
 		
-		public override void  Draw(System.Drawing.Graphics g,int i22, Rectangle r)
+		public override void  Draw(System.Drawing.Graphics g,int labelNumber, Rectangle r)
 		{
 			
 		}
@@ -84,10 +84,10 @@ namespace PBarcode.Objects
 		/// <summary>
 		/// Draws either for the designer (fromprint false) or for one label of a print run. The
 		/// designer path always shows the cached Ibarcode. The print path draws into tmpig, so a
-		/// print run never replaces the image the designer shows. i22 is the label's one-based
+		/// print run never replaces the image the designer shows. labelNumber is the label's one-based
 		/// position in the run: label 1 reads data offset 0.
 		/// </summary>
-		public override void Draw(System.Drawing.Graphics g, int i22,bool fromprint)
+		public override void Draw(System.Drawing.Graphics g, int labelNumber,bool fromprint)
 		{
 			string valeu_from_datasource=null;
 			if (fromprint)
@@ -233,7 +233,7 @@ namespace PBarcode.Objects
 					{
 						tempprint1 = true;
 					}
-				// For a sheet-bound label, each symbology reads offset i22 - 1, checks the value,
+				// For a sheet-bound label, each symbology reads offset labelNumber - 1, checks the value,
 				// then encodes it. Every early return leaves this barcode off the label: a value
 				// of "@@@1" (no sheet, no row, or a null cell) returns first, and a value that
 				// fails its symbology's rules returns before the encoder is touched.
@@ -267,10 +267,10 @@ namespace PBarcode.Objects
 						case "USPS Sack Label Font":
 						case "USPS Tray Label Font":
 						case "USS-93":
-							// Example: i22 = 5 reads offset 4, which is a[5] in the sheet's list.
+							// Example: labelNumber = 5 reads offset 4, which is a[5] in the sheet's list.
 							// The row index comes straight from the label position, so label
 							// numbering and sheet row order must line up.
-							tempdatasource = Get_Value_From_Datasource(i22 - 1, Datasheet);
+							tempdatasource = Get_Value_From_Datasource(labelNumber - 1, Datasheet);
 							if (tempdatasource == "@@@1") return;
 							// Linear types are checked by validate_Linear. That method returns
 							// false for any symbology name it does not list, so such a label is
@@ -290,7 +290,7 @@ namespace PBarcode.Objects
 
 							break;
 						case "Aztec Font":
-							tempdatasource = Get_Value_From_Datasource(i22 - 1, Datasheet);
+							tempdatasource = Get_Value_From_Datasource(labelNumber - 1, Datasheet);
 							if (tempdatasource == "@@@1") return;
 							// Aztec rejects only empty values; any non-empty text passes
 							// Validation_For_2D.
@@ -315,7 +315,7 @@ namespace PBarcode.Objects
 						case "Databar PDF417 Font":
 						case "Databar UPCA Font":
 						case "Databar UPCE Font":
-							tempdatasource = Get_Value_From_Datasource(i22 - 1, Datasheet);
+							tempdatasource = Get_Value_From_Datasource(labelNumber - 1, Datasheet);
 							if (tempdatasource == "@@@1") return;
 							// Validation_For_2D holds the Databar rules: the length windows for
 							// the EAN and UPC variants, digits only for Set C, and the digit test
@@ -330,7 +330,7 @@ namespace PBarcode.Objects
 							tmpig = Databar.IndependentEMF;
 							break;
 						case "DataMatrix Font":
-							tempdatasource = Get_Value_From_Datasource(i22 - 1, Datasheet);
+							tempdatasource = Get_Value_From_Datasource(labelNumber - 1, Datasheet);
 							if (tempdatasource == "@@@1") return;
 							if (Validation_For_2D(Barcode_Symbology, tempdatasource))
 							{
@@ -340,7 +340,7 @@ namespace PBarcode.Objects
 							tmpig = DataMatrixBarcode.IndependentEMF;
 							break;
 						case "MaxiCode Font":
-							tempdatasource = Get_Value_From_Datasource(i22 - 1, Datasheet);
+							tempdatasource = Get_Value_From_Datasource(labelNumber - 1, Datasheet);
 							if (tempdatasource == "@@@1") return;
 							if (Validation_For_2D(Barcode_Symbology, tempdatasource))
 							{
@@ -350,7 +350,7 @@ namespace PBarcode.Objects
 							tmpig = Maxicode.IndependentEMF;
 							break;
 						case "PDF417 Font":
-							tempdatasource = Get_Value_From_Datasource(i22 - 1, Datasheet);
+							tempdatasource = Get_Value_From_Datasource(labelNumber - 1, Datasheet);
 							if (tempdatasource == "@@@1") return;
 							if (Validation_For_2D(Barcode_Symbology, tempdatasource))
 							{
@@ -360,7 +360,7 @@ namespace PBarcode.Objects
 							tmpig = PDF417.IndependentEMF;
 							break;
 						case "QR Code Font":
-							tempdatasource = Get_Value_From_Datasource(i22 - 1, Datasheet);
+							tempdatasource = Get_Value_From_Datasource(labelNumber - 1, Datasheet);
 							if (tempdatasource == "@@@1") return;
 							if (Validation_For_2D(Barcode_Symbology, tempdatasource))
 							{
@@ -370,7 +370,7 @@ namespace PBarcode.Objects
 							tmpig = QRCODE1.IndependentEMF;
 							break;
 						case "MICR Font":
-							tempdatasource = Get_Value_From_Datasource(i22 - 1, Datasheet);
+							tempdatasource = Get_Value_From_Datasource(labelNumber - 1, Datasheet);
 							if (tempdatasource == "@@@1") return;
 							// MICR values must pass IsValueMICR: only digits, space, '-', and the
 							// letters a, d, o, t, A, B, C and D are allowed.
