@@ -2167,7 +2167,7 @@ namespace PBarcode.Controls
                 doc1 = currentDocument;
                 // Scale from document units to bitmap pixels. A 100 by 150 panel in a 2 by 2 grid
                 // gives a bitmap of 754 by 1131 pixels, with each cell 377 by 566.
-                double val_zoom = 3.77;
+                double val_zoom = DrawArea.PixelsPerMillimetre;
                 // The sheet size comes from currentDocument's width, height, rows and columns.
                 // Reflect_On_AllDocuments copies these to every panel, so each panel has the same
                 // cell size.
@@ -2365,7 +2365,7 @@ namespace PBarcode.Controls
         /// </summary>
         private void ConvertDocumentNameToImage(Document DocumentName, Graphics e, Rectangle R1)
         {
-            double val_zoom = 3.77;
+            double val_zoom = DrawArea.PixelsPerMillimetre;
             switch (DocumentName.DocSelectedindexed)
             {
                 case 0:
