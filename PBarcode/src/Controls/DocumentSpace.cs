@@ -2938,11 +2938,9 @@ namespace PBarcode.Controls
             try
             {
 
-                float FG = editor.Zoom;
-                float FGf = FG / 2.0f;
                 // Zoom out halves the scale but refuses anything below 0.25. From 0.25 it stays at
                 // 0.25.
-                if (FGf < 0.25) return;
+                if (editor.Zoom / 2.0f < 0.25) return;
                 editor.Zoom /= 2.0f;
                 tZoom.Text = editor.Zoom.ToString("0%");
                 currentDocument_SelectedObjectChange();
