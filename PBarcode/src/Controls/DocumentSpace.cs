@@ -1304,7 +1304,7 @@ namespace PBarcode.Controls
         /// Tracks the panel shown in the editor. LeftandCatch reads it as the panel to save back
         /// into before switching, so it must always match editor.drawArea1.Document.
         /// </summary>
-        PanelTypes p1 = PanelTypes.FrontPanel;
+        PanelTypes currentPanel = PanelTypes.FrontPanel;
 
         public DocumentSpace()
         {
@@ -1391,7 +1391,7 @@ namespace PBarcode.Controls
                 if (f.ShowDialog() != DialogResult.OK) return;
                 Show_NumbersofPanel(f.Document);
                 this.DoOpenDocument();
-                LeftandCatch(p1, p1);
+                LeftandCatch(currentPanel, currentPanel);
             }
             catch
             {
@@ -1613,9 +1613,10 @@ namespace PBarcode.Controls
                     InsideLeftDocument.UndoManager = new UndoManager(InsideLeftDocument.Items);
                 if (InsideRightDocument != null)
                     InsideRightDocument.UndoManager = new UndoManager(InsideRightDocument.Items);
-                // The editor always opens on the front panel. Callers then run LeftandCatch(p1,
-                // p1) to make currentDocument the front slot's object.
-                p1 = PanelTypes.FrontPanel;
+                // The editor always opens on the front panel. Callers then run
+                // LeftandCatch(currentPanel, currentPanel) to make currentDocument the front
+                // slot's object.
+                currentPanel = PanelTypes.FrontPanel;
 
                 // allocate space for the new document
                 this.editor.Document = this.currentDocument;
@@ -1752,9 +1753,9 @@ namespace PBarcode.Controls
             Exchange_ChangeProperties(editor.drawArea1.Document, BackDocument);
             Exchange_ChangeProperties(editor.drawArea1.Document, InsideLeftDocument);
             Exchange_ChangeProperties(editor.drawArea1.Document, InsideRightDocument);
-            // This writes the edited panel back into the slot of p1 before switching, so the
-            // edited object stays in its own slot.
-            LeftandCatch(p1, PanelTypes.FrontPanel);
+            // This writes the edited panel back into the slot of currentPanel before switching, so
+            // the edited object stays in its own slot.
+            LeftandCatch(currentPanel, PanelTypes.FrontPanel);
         }
         /// <summary>
         /// Loads a saved card. The first document in the file becomes current; it is the front
@@ -1786,7 +1787,7 @@ namespace PBarcode.Controls
                 }
                 this.documentFileName = f.FileName;
                 DoOpenDocument(); 
-                LeftandCatch(p1, p1);
+                LeftandCatch(currentPanel, currentPanel);
             }
         }
 
@@ -2026,7 +2027,7 @@ namespace PBarcode.Controls
             InsideLeftDocument.Items.UnselectAll();
             InsideRightDocument.Items.UnselectAll();
             // Stores the editor's state into the current panel slot before the slots are read.
-            LeftandCatch(p1, p1);
+            LeftandCatch(currentPanel, currentPanel);
             List<Document> Lst = new List<Document>();
             switch (FrontDocument.NumbersOfFloting)
             {
@@ -2114,7 +2115,7 @@ namespace PBarcode.Controls
             InsideRightDocument.Items.UnselectAll();
             // Stores the editor's document back into the current panel slot before the panel list
             // is built from the slots.
-            LeftandCatch(p1, p1);
+            LeftandCatch(currentPanel, currentPanel);
             // Panel order in the list is the order cells are filled, row by row and left to right.
             // It must match the order used by Print and the data set dialogs. For four panels in
             // horizontal mode the order is inside right, back, inside left, front.
@@ -3303,7 +3304,7 @@ namespace PBarcode.Controls
                 currentDocument.SetDirtyFlag(true);
             label_company_name.Text = currentDocument.Name;
             editor.Zoom = float.Parse((Convert.ToDouble(tZoom.Text.Replace("%", "")) / 100).ToString());
-            LeftandCatch(p1, PanelTypes.FrontPanel);
+            LeftandCatch(currentPanel, PanelTypes.FrontPanel);
             editor.stretchtofit();
         }
 
@@ -3599,22 +3600,22 @@ namespace PBarcode.Controls
         }
         private void toolStripButton5_Click_1(object sender, EventArgs e)
         {
-            LeftandCatch(p1, PanelTypes.FrontPanel);
+            LeftandCatch(currentPanel, PanelTypes.FrontPanel);
         }
 
         private void toolStripButton6_Click(object sender, EventArgs e)
         {
-            LeftandCatch(p1, PanelTypes.Inside1);
+            LeftandCatch(currentPanel, PanelTypes.Inside1);
         }
 
         private void toolStripButton4_Click_2(object sender, EventArgs e)
         {
-            LeftandCatch(p1, PanelTypes.BackPanel);
+            LeftandCatch(currentPanel, PanelTypes.BackPanel);
         }
 
         private void toolStripButton3_Click_3(object sender, EventArgs e)
         {
-            LeftandCatch(p1, PanelTypes.Inside2);
+            LeftandCatch(currentPanel, PanelTypes.Inside2);
         }
         /// <summary>
         /// Hands the editor from one panel to another. The first switch stores the editor's
@@ -3642,8 +3643,8 @@ namespace PBarcode.Controls
                     InsideRightDocument = editor.drawArea1.Document;
                     break;
             }
-            // A panel type with no case here leaves currentDocument unchanged, but p1 is still set
-            // to pcatch below.
+            // A panel type with no case here leaves currentDocument unchanged, but currentPanel is
+            // still set to pcatch below.
             switch (pcatch)
             {
                 case PanelTypes.FrontPanel:
@@ -3667,7 +3668,7 @@ namespace PBarcode.Controls
                     tool_insideright.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
                     break;
             }
-            p1 = pcatch;
+            currentPanel = pcatch;
             // The editor's draw area now points at the chosen panel's document. Every handler that
             // goes through editor.drawArea1.Document acts on this panel from here on.
             editor.drawArea1.Document = currentDocument;
