@@ -229,10 +229,8 @@ namespace PBarcode.Objects.Editors
                     this.aztec_margin_leftright.Value = Convert.ToDecimal(_DrawSource.AztecBarcodeleftmargin);
                     this.aztec_marginupdown.Value = Convert.ToDecimal(_DrawSource.AztecBarcodetopmargin);
                     this.aztec_xdimention.Value = Convert.ToDecimal(_DrawSource.aztec_xdimention);
-                    // The cast requires the stored header font to actually be a Font; anything
-                    // else throws InvalidCastException.
-                    this.aztecbarcode1.CaptionFontAbove = (Font)_DrawSource.Aztec_Barcodeheaderfont;
-                    this.aztecbarcode1.CaptionFontBelow = (Font)_DrawSource.Aztec_Barcodefooterfont;
+                    this.aztecbarcode1.CaptionFontAbove = _DrawSource.Aztec_Barcodeheaderfont;
+                    this.aztecbarcode1.CaptionFontBelow = _DrawSource.Aztec_Barcodefooterfont;
                     this.aztecbarcode1.ForeColor = _DrawSource.Aztec_BarForeColor;
                     this.aztecbarcode1.BackColor = _DrawSource.Aztec_BarBackColor;
                     this.aztecbarcode1.CaptionTopColor = _DrawSource.Aztec_BarheaderColor;
@@ -1285,8 +1283,8 @@ namespace PBarcode.Objects.Editors
             }
             if (_DrawSource.Barcodevaluefont != null)
             {
-                idauto1.Font = (Font)_DrawSource.Barcodevaluefont;
-                idauto2.Font = (Font)_DrawSource.Barcodevaluefont;
+                idauto1.Font = _DrawSource.Barcodevaluefont;
+                idauto2.Font = _DrawSource.Barcodevaluefont;
             }
             // Colours and hide flags are applied only when Firstinput is true; otherwise the
             // controls keep their designer colours.
