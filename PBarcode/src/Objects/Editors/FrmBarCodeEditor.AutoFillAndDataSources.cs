@@ -202,7 +202,7 @@ namespace PBarcode.Objects.Editors
             // other index means the value is typed by hand. The value box is read-only while a
             // data set drives it, so the box and the file stay in step. The manual date and time
             // group is hidden in that mode.
-            if (Convert.ToInt32(cmb_qrcode_datasource.SelectedIndex) == 1)
+            if (cmb_qrcode_datasource.SelectedIndex == 1)
             {
                 this.groupBox6.Visible = false;
                 this.button99.Visible = true;
@@ -233,7 +233,7 @@ namespace PBarcode.Objects.Editors
         {
             // Index 1 selects data set mode, as in the other data-source handlers. Switching back
             // to manual always empties the value box.
-            if (Convert.ToInt32(cmb_micr_datasource.SelectedIndex) == 1)
+            if (cmb_micr_datasource.SelectedIndex == 1)
             {
                 this.cmb_micr_datasheet.Visible = true;
                 this.button98.Visible = true;
@@ -257,7 +257,7 @@ namespace PBarcode.Objects.Editors
 
         private void cmb_aztec_datashource_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if (Convert.ToInt32(cmb_aztec_datashource.SelectedIndex) == 1)
+            if (cmb_aztec_datashource.SelectedIndex == 1)
             {
                 this.groupBox9.Visible = false;
                 this.button103.Visible = true;
@@ -279,7 +279,7 @@ namespace PBarcode.Objects.Editors
 
         private void cmb_datamatrix_datasource_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if (Convert.ToInt32(cmb_datamatrix_datasource.SelectedIndex) == 1)
+            if (cmb_datamatrix_datasource.SelectedIndex == 1)
             {
                 this.cmb_datamatrix_datasheet.Visible = true;
                 this.button102.Visible = true;
@@ -304,7 +304,7 @@ namespace PBarcode.Objects.Editors
 
         private void cmb_linear_datasource_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if (Convert.ToInt32(cmb_linear_datasource.SelectedIndex) == 1)
+            if (cmb_linear_datasource.SelectedIndex == 1)
             {
                 this.groupBox5.Visible = false;
                 this.button97.Visible = true;
@@ -329,7 +329,7 @@ namespace PBarcode.Objects.Editors
 
         private void cmb_maxicode_datasource_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if (Convert.ToInt32(cmb_maxicode_datasource.SelectedIndex) == 1)
+            if (cmb_maxicode_datasource.SelectedIndex == 1)
             {
                 this.groupBox10.Visible = false;
                 this.button101.Visible = true;
@@ -356,7 +356,7 @@ namespace PBarcode.Objects.Editors
         /// </summary>
         private void cmb_databar_datasource_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if (Convert.ToInt32(cmb_databar_datasource.SelectedIndex) == 1)
+            if (cmb_databar_datasource.SelectedIndex == 1)
             {
                 this.groupBox8.Visible = false;
                 this.button96.Visible = true;
@@ -414,7 +414,7 @@ namespace PBarcode.Objects.Editors
 
         private void cmb_pdf_datasource_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if (Convert.ToInt32(cmb_pdf_datasource.SelectedIndex) == 1)
+            if (cmb_pdf_datasource.SelectedIndex == 1)
             {
                 this.groupBox7.Visible = false;
                 this.button100.Visible = true;

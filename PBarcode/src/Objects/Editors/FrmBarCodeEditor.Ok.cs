@@ -1769,7 +1769,7 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                         // The size is read from IndependentEMF before the UCC/EAN-128 branch
                         // changes DataToEncode. The rectangle may therefore not match the final
                         // encoded data, while Ibarcode, read at the end, does.
-                        this._DrawSource.Rectangle = new Rectangle(Convert.ToInt32(linear_top), Convert.ToInt32(linear_left), idauto1.IndependentEMF.Width, idauto1.IndependentEMF.Height);
+                        this._DrawSource.Rectangle = new Rectangle(linear_top, linear_left, idauto1.IndependentEMF.Width, idauto1.IndependentEMF.Height);
                         this._DrawSource.Color = Color.Blue;
                         if ((this.checkBox6.Checked == true))
                         {

@@ -8,7 +8,7 @@ namespace PBarcode.Objects.Editors
 	{
 		private void button95_Click(object sender, EventArgs e)
 		{
-			datametrix_value.Text = datametrix_value.Text + " " + Convert.ToString(DateTime.Now.Date.ToString(comboBox15.Text));
+			datametrix_value.Text = datametrix_value.Text + " " + DateTime.Now.Date.ToString(comboBox15.Text);
 			datametrix_value.SelectionStart = datametrix_value.Text.Length;
 			datametrix_value.Focus();
 		}
@@ -16,7 +16,7 @@ namespace PBarcode.Objects.Editors
 		private void button94_Click(object sender, EventArgs e)
 		{
 			DateTime dateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
-			datametrix_value.Text = datametrix_value.Text + " " + Convert.ToString(dateTime.ToString(comboBox14.Text));
+			datametrix_value.Text = datametrix_value.Text + " " + dateTime.ToString(comboBox14.Text);
 			datametrix_value.SelectionStart = datametrix_value.Text.Length;
 			datametrix_value.Focus();
 		}
