@@ -828,7 +828,6 @@ namespace PBarcode.Objects.Editors
 		public bool IsValueForDatabarExpended(string string1)
 		{
 			int index = 0;
-			index = 0;
 			bool result;
 			while (index <= string1.Length - 1)
 			{

@@ -21,7 +21,6 @@ namespace PBarcode.Objects.Editors
         public bool IsValueNumeric(string string1)
         {
             int count = 0;
-            count = 0;
             while (!(count > (string1.Length - 1)))
             {
                 // This compares each one-character substring with "0" to "9". Using | means all
@@ -44,7 +43,6 @@ namespace PBarcode.Objects.Editors
         private bool OnlyForCharacters(string str1)
         {
             int i = 0;
-            i = 0;
             while (!(i > (str1.Length - 1)))
             {
                 // Only indexes 0 to 12 are checked. From the 14th character on, anything is
@@ -67,7 +65,6 @@ namespace PBarcode.Objects.Editors
         private bool OnlyForDigits(string str1)
         {
             int i = 0;
-            i = 0;
             while (!(i > (str1.Length - 1)))
             {
                 if (str1.Substring(i, 1) == "1" | str1.Substring(i, 1) == "2" | str1.Substring(i, 1) == "3" | str1.Substring(i, 1) == "4" | str1.Substring(i, 1) == "5" | str1.Substring(i, 1) == "6" | str1.Substring(i, 1) == "7" | str1.Substring(i, 1) == "8" | str1.Substring(i, 1) == "9" | str1.Substring(i, 1) == "0")
@@ -91,7 +88,6 @@ namespace PBarcode.Objects.Editors
             bool result = false;
             try
             {
-                result = false;
                 // Without this check, a null value would throw in the helpers, and an empty value
                 // would pass every helper, because their loops never run.
                 if (string.IsNullOrEmpty(barvalue))
@@ -384,7 +380,6 @@ namespace PBarcode.Objects.Editors
         public bool IsValueMICR(string string1)
         {
             int count = 0;
-            count = 0;
             while (!(count > (string1.Length - 1)))
             {
                 if (string1.Substring(count, 1) == " " | string1.Substring(count, 1) == "1" | string1.Substring(count, 1) == "0" | string1.Substring(count, 1) == "2" | string1.Substring(count, 1) == "3" | string1.Substring(count, 1) == "4" | string1.Substring(count, 1) == "5" | string1.Substring(count, 1) == "6" | string1.Substring(count, 1) == "7" | string1.Substring(count, 1) == "8" | string1.Substring(count, 1) == "9" | string1.Substring(count, 1) == "a" | string1.Substring(count, 1) == "d" | string1.Substring(count, 1) == "o" | string1.Substring(count, 1) == "t" | string1.Substring(count, 1) == "A" | string1.Substring(count, 1) == "B" | string1.Substring(count, 1) == "C" | string1.Substring(count, 1) == "D" | string1.Substring(count, 1) == "-")
