@@ -403,8 +403,7 @@ namespace PBarcode.Objects.Editors
                     {
                         return "";
                     }
-                    string inputString = sr.ReadLine();
-                    return inputString;
+                    return sr.ReadLine();
                 }
                 }
 

@@ -828,7 +828,6 @@ namespace PBarcode.Objects.Editors
 		public bool IsValueForDatabarExpended(string string1)
 		{
 			int index = 0;
-			bool result;
 			while (index <= string1.Length - 1)
 			{
 				string value = string1;
@@ -839,13 +838,11 @@ namespace PBarcode.Objects.Editors
 				// matched.
 				if (Operators.CompareString(value.Substring(position, 1), Conversions.ToString('~'), false).Equals(0) | Operators.CompareString(value.Substring(position, 1), Conversions.ToString('`'), false).Equals(0) | Operators.CompareString(value.Substring(position, 1), "@", false).Equals(0) | Operators.CompareString(value.Substring(position, 1), "#", false).Equals(0) | Operators.CompareString(value.Substring(position, 1), "$", false).Equals(0) | Operators.CompareString(value.Substring(position, 1), "^", false).Equals(0) | Operators.CompareString(value.Substring(position, 1), "\\", false).Equals(0) | Operators.CompareString(value.Substring(position, 1), "|", false).Equals(0) | Operators.CompareString(value.Substring(position, 1), "[", false).Equals(0) | Operators.CompareString(value.Substring(position, 1), "]", false).Equals(0) | Operators.CompareString(value.Substring(position, 1), "{", false).Equals(0) | Operators.CompareString(value.Substring(position, 1), "}", false).Equals(0))
 				{
-					result = true;
-					return result;
+					return true;
 				}
 				index++;
 			}
-			result = false;
-			return result;
+			return false;
 		}
 		private void micr_orientation_SelectedIndexChanged(object sender, EventArgs e)
 		{

@@ -107,9 +107,7 @@ namespace PBarcode.Objects.Editors
                             // passes, while "12345678901234A" fails.
                             if (barvalue.Length >= 15)
                             {
-                                bool rett;
-                                rett = OnlyForDigits(barvalue);
-                                if (rett)
+                                if (OnlyForDigits(barvalue))
                                 {
                                     return true;
                                 }
@@ -158,9 +156,7 @@ namespace PBarcode.Objects.Editors
                         {
                             if (barvalue.Length >= 15)
                             {
-                                bool rett;
-                                rett = OnlyForDigits(barvalue);
-                                if (rett)
+                                if (OnlyForDigits(barvalue))
                                 {
                                     return true;
                                 }
@@ -176,9 +172,7 @@ namespace PBarcode.Objects.Editors
                         {
                             if (barvalue.Length >= 15)
                             {
-                                bool rett;
-                                rett = OnlyForDigits(barvalue);
-                                if (rett)
+                                if (OnlyForDigits(barvalue))
                                 {
                                     return true;
                                 }
@@ -194,9 +188,7 @@ namespace PBarcode.Objects.Editors
                         {
                             if (barvalue.Length >= 15)
                             {
-                                bool rett;
-                                rett = OnlyForDigits(barvalue);
-                                if (rett)
+                                if (OnlyForDigits(barvalue))
                                 {
                                     return true;
                                 }
@@ -212,9 +204,7 @@ namespace PBarcode.Objects.Editors
                         {
                             if (barvalue.Length >= 15)
                             {
-                                bool rett;
-                                rett = OnlyForDigits(barvalue);
-                                if (rett)
+                                if (OnlyForDigits(barvalue))
                                 {
                                     return true;
                                 }
