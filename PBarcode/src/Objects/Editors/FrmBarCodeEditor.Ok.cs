@@ -1672,9 +1672,9 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                         // nX scaled becomes the first coordinate and nY the second, in both
                         // BarcodeLocation and Rectangle. For example, nX = 10 gives 37.8, which
                         // rounds to 38.
-                        int linear_top = Convert.ToInt32((double)this.nX.Value * 3.78);
-                        int linear_left = Convert.ToInt32((double)this.nY.Value * 3.78);
-                        this._DrawSource.BarcodeLocation = new PointF(linear_top, linear_left);
+                        int linear_left = Convert.ToInt32((double)this.nX.Value * 3.78);
+                        int linear_top = Convert.ToInt32((double)this.nY.Value * 3.78);
+                        this._DrawSource.BarcodeLocation = new PointF(linear_left, linear_top);
                         this._DrawSource.Value = this.tbText.Text;
                         idauto1.DataToEncode = this.tbText.Text;
                         idauto1.CaptionAbove = "DEMO";
@@ -1769,7 +1769,7 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                         // The size is read from IndependentEMF before the UCC/EAN-128 branch
                         // changes DataToEncode. The rectangle may therefore not match the final
                         // encoded data, while Ibarcode, read at the end, does.
-                        this._DrawSource.Rectangle = new Rectangle(linear_top, linear_left, idauto1.IndependentEMF.Width, idauto1.IndependentEMF.Height);
+                        this._DrawSource.Rectangle = new Rectangle(linear_left, linear_top, idauto1.IndependentEMF.Width, idauto1.IndependentEMF.Height);
                         this._DrawSource.Color = Color.Blue;
                         if ((this.checkBox6.Checked == true))
                         {
