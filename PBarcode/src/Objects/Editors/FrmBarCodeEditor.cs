@@ -120,8 +120,7 @@ namespace PBarcode.Objects.Editors
 	        // GetInterface matches by simple name only, so an interface with the same name in
 	        // another namespace also counts as implemented. It returns null when there is no
 	        // match.
-	        System.Type _type = t1.GetInterface(interfaceType.Name);
-	        return !ReferenceEquals(_type, null);
+	        return !ReferenceEquals(t1.GetInterface(interfaceType.Name), null);
 	    }
 	
 	    /// <summary>
