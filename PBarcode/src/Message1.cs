@@ -19,12 +19,12 @@ public class Message1
 
     public String messagetitle = "";
     public String messagebody = "";
-    public static void BinarySerialize(string filename, List<Message1> emp)
+    public static void BinarySerialize(string filename, List<Message1> messages)
     {
         // FileMode.Create overwrites any existing file at this path.
         FileStream fs = new FileStream(filename, FileMode.Create);
         BinaryFormatter bf = new BinaryFormatter();
-        bf.Serialize(fs, emp);
+        bf.Serialize(fs, messages);
         fs.Close();
     }
 
@@ -32,17 +32,17 @@ public class Message1
     {
         XmlSerializer deserializer = null;
         FileStream SerializationFileStream = null;
-        List<Message1> Empx2 = new List<Message1>();
+        List<Message1> messages = new List<Message1>();
 
         deserializer = new XmlSerializer(typeof(List<Message1>));
         // FileMode.Open throws if the file does not exist.
         SerializationFileStream = new FileStream(filename, FileMode.Open);
         // XmlSerializer expects the root element ArrayOfMessage1 and throws
         // InvalidOperationException on other XML.
-        Empx2 = (List<Message1>)(deserializer.Deserialize(SerializationFileStream));
+        messages = (List<Message1>)(deserializer.Deserialize(SerializationFileStream));
         if (SerializationFileStream != null)
             SerializationFileStream.Close();
 
-        return Empx2;
+        return messages;
     }
 }
