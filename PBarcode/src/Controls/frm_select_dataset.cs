@@ -448,7 +448,7 @@ namespace PBarcode.Controls
                 if (openFileDialog.FilterIndex == 3)
                 {
                     Frm_Csv frm_Csv = new Frm_Csv();
-                    frm_Csv.Heading = openFileDialog.FileName.ToString();
+                    frm_Csv.Heading = openFileDialog.FileName;
                     if (frm_Csv.ShowDialog() == DialogResult.Cancel)
                     {
                         return;
@@ -488,7 +488,7 @@ namespace PBarcode.Controls
                 if (openFileDialog.FilterIndex == 2)
                 {
                     Frm_Excel frm_Excel = new Frm_Excel();
-                    frm_Excel.Heading = openFileDialog.FileName.ToString();
+                    frm_Excel.Heading = openFileDialog.FileName;
                     if (frm_Excel.ShowDialog(this) == DialogResult.Cancel)
                     {
                         return;
@@ -722,7 +722,7 @@ namespace PBarcode.Controls
                 {
                     if (saveFileDialog.FilterIndex == 1)
                     {
-                        string text = saveFileDialog.FileName.ToString();
+                        string text = saveFileDialog.FileName;
                         // Adds ".txt" only when the chosen name doesn't already end in "txt" (case
                         // ignored), so "list" becomes "list.txt" and "list.TXT" stays as it is.
                         if (text.Substring(text.Length - 3, 3).ToUpper() != "TXT")
