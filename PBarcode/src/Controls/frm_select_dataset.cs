@@ -71,8 +71,7 @@ namespace PBarcode.Controls
                 {
                     return;
                 }
-                var text2 = streamReader.ReadLine();
-                this.datagrid1.Rows.Add("", text2);
+                this.datagrid1.Rows.Add("", streamReader.ReadLine());
             }
             streamReader.Close();
             fileStream.Close();
@@ -190,8 +189,7 @@ namespace PBarcode.Controls
                     {
                         return;
                     }
-                    var text2 = streamReader.ReadLine();
-                    this.datagrid1.Rows.Add("", text2);
+                    this.datagrid1.Rows.Add("", streamReader.ReadLine());
                 }
                 streamReader.Close();
                 fileStream.Close();
@@ -475,8 +473,7 @@ namespace PBarcode.Controls
                         {
                             foreach (DataRow dataRow in dataTable.Rows)
                             {
-                                string text2 = dataRow[num].ToString();
-                                this.datagrid1.Rows.Add("", text2);
+                                this.datagrid1.Rows.Add("", dataRow[num].ToString());
                             }
                             num2++;
                         }
@@ -550,8 +547,7 @@ namespace PBarcode.Controls
                                             {
                                                 if (array[num3, num4] != null)
                                                 {
-                                                    string value = array[num3, num4].ToString();
-                                                    this.datagrid1.Rows.Add("", value);
+                                                    this.datagrid1.Rows.Add("", array[num3, num4].ToString());
                                                 }
                                             }
                                         }
@@ -717,8 +713,7 @@ namespace PBarcode.Controls
                 var saveFileDialog = new SaveFileDialog();
                 saveFileDialog.Filter =
                     "Text File(*.txt)|*.txt|Excel file(*.xlsx;*.xls;)|*.xlsx;*.xls|CSV File(*.csv)|*.csv";
-                DialogResult dialogResult = saveFileDialog.ShowDialog();
-                if (dialogResult == DialogResult.OK)
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     if (saveFileDialog.FilterIndex == 1)
                     {
@@ -892,8 +887,7 @@ namespace PBarcode.Controls
                 {
                     for (int num2 = 0; num2 < formSeries.Barcount; num2++)
                     {
-                        string text = formSeries.Barvalue;
-                        this.datagrid1.Rows.Add("", text);
+                        this.datagrid1.Rows.Add("", formSeries.Barvalue);
                     }
                 }
                 if (formSeries.Indexed == 2)
