@@ -41,9 +41,9 @@ namespace PBarcode.Controls
                 Directory.CreateDirectory(Application.StartupPath + @"\DataSet");
             }
             var directoryInfo = new DirectoryInfo(Application.StartupPath + @"\DataSet");
-            foreach (var current in directoryInfo.GetFiles())
+            foreach (var file in directoryInfo.GetFiles())
             {
-                this.cmb_dataset.Items.Add(current.Name);
+                this.cmb_dataset.Items.Add(file.Name);
             }
             if (this.cmb_dataset.Items.Count >= 1)
             {
@@ -118,9 +118,9 @@ namespace PBarcode.Controls
             var directoryInfo = new DirectoryInfo(Application.StartupPath + @"\DataSet");
             // Each file name, extension included, becomes a list name; the same name is later
             // joined to the folder path to open, save or delete the file.
-            foreach (var current in directoryInfo.GetFiles())
+            foreach (var file in directoryInfo.GetFiles())
             {
-                this.cmb_dataset.Items.Add(current.Name);
+                this.cmb_dataset.Items.Add(file.Name);
             }
             if (this.cmb_dataset.Items.Count >= 1)
             {
@@ -285,15 +285,15 @@ namespace PBarcode.Controls
                     // A list referenced by any barcode or text object in the supplied documents
                     // may not be saved over. The match is on the name selected in the combo, not
                     // the name in textBox1.
-                    foreach (Document current in this.ListofDoc)
+                    foreach (Document document in this.ListofDoc)
                     {
-                        foreach (DrawObject current2 in current.Items)
+                        foreach (DrawObject drawObject in document.Items)
                         {
                             // Type is matched by the full name ToString returns, so the cast that
                             // follows only runs on objects of that exact class.
-                            if (current2.ToString() == "PBarcode.Objects.DrawBarCode")
+                            if (drawObject.ToString() == "PBarcode.Objects.DrawBarCode")
                             {
-                                var drawBarCode = (DrawBarCode) current2;
+                                var drawBarCode = (DrawBarCode) drawObject;
                                 if (drawBarCode.Datasheet == this.cmb_dataset.Text)
                                 {
                                     MessageBox.Show(
@@ -302,9 +302,9 @@ namespace PBarcode.Controls
                                     return;
                                 }
                             }
-                            if (current2.ToString() == "PBarcode.Objects.DrawText")
+                            if (drawObject.ToString() == "PBarcode.Objects.DrawText")
                             {
-                                var drawText = (DrawText) current2;
+                                var drawText = (DrawText) drawObject;
                                 if (drawText.SelectedDataset == this.cmb_dataset.Text)
                                 {
                                     MessageBox.Show(
@@ -373,9 +373,9 @@ namespace PBarcode.Controls
             this.groupBox1.Visible = true;
             this.cmb_dataset.Items.Clear();
             var directoryInfo = new DirectoryInfo(Application.StartupPath + "\\DataSet");
-            foreach (var current in directoryInfo.GetFiles())
+            foreach (var file in directoryInfo.GetFiles())
             {
-                this.cmb_dataset.Items.Add(current.Name);
+                this.cmb_dataset.Items.Add(file.Name);
             }
             if (this.cmb_dataset.Items.Count >= 1)
             {
@@ -457,27 +457,27 @@ namespace PBarcode.Controls
                     CsvReader csvReader = new CsvReader(openFileDialog.FileName);
                     // The CSV is read with a cap of 100000 rows per ReadToEnd call.
                     DataTable dataTable = csvReader.ReadToEnd(true, 100000ul);
-                    int num = 0;
-                    int num2 = 0;
+                    int columnIndex = 0;
+                    int picked = 0;
                     // Pass_Array holds the chosen column indexes as strings in ascending order.
                     // Columns are walked in order and an index is taken only when it equals the
                     // next wanted entry, so Pass_Array {"0","2"} imports every value of column 0
                     // and then every value of column 2. An out-of-order entry ends matching early.
                     foreach (DataColumn dataColumn in dataTable.Columns)
                     {
-                        if (num2 >= frm_Csv.Pass_Array.Length)
+                        if (picked >= frm_Csv.Pass_Array.Length)
                         {
                             break;
                         }
-                        if (frm_Csv.Pass_Array[num2] == num.ToString())
+                        if (frm_Csv.Pass_Array[picked] == columnIndex.ToString())
                         {
                             foreach (DataRow dataRow in dataTable.Rows)
                             {
-                                this.datagrid1.Rows.Add("", dataRow[num].ToString());
+                                this.datagrid1.Rows.Add("", dataRow[columnIndex].ToString());
                             }
-                            num2++;
+                            picked++;
                         }
-                        num++;
+                        columnIndex++;
                     }
                     this.panel2.SendToBack();
                     this.panel2.Visible = false;
@@ -509,12 +509,12 @@ namespace PBarcode.Controls
                             "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
-                    IEnumerator enumerator2 = workbook.Worksheets.GetEnumerator();
+                    IEnumerator enumerator = workbook.Worksheets.GetEnumerator();
                     try
                     {
-                        while (enumerator2.MoveNext())
+                        while (enumerator.MoveNext())
                         {
-                            var worksheet = (Microsoft.Office.Interop.Excel.Worksheet) enumerator2.Current;
+                            var worksheet = (Microsoft.Office.Interop.Excel.Worksheet) enumerator.Current;
                             this.panel2.BringToFront();
                             this.panel2.Visible = true;
                             Application.DoEvents();
@@ -527,12 +527,12 @@ namespace PBarcode.Controls
                                     // Each chosen column letter becomes a range of the sheet from row 1
                                     // to the last used row; for column "B" and data in rows 1-40 the
                                     // range is B1:B40.
-                                    string text3 = (worksheet.UsedRange.Row + worksheet.UsedRange.Rows.Count - 1).ToString();
+                                    string lastRow = (worksheet.UsedRange.Row + worksheet.UsedRange.Rows.Count - 1).ToString();
                                     for (int i = 0; i < frm_Excel.Pass_Array.Length; i++)
                                     {
-                                        string text4 = frm_Excel.Pass_Array[i];
+                                        string letter = frm_Excel.Pass_Array[i];
                                         Microsoft.Office.Interop.Excel.Range range = worksheet.get_Range(
-                                            text4 + "1", text4 + text3);
+                                            letter + "1", letter + lastRow);
                                         // Excel returns a one-based object[,] for a multi-cell
                                         // range, so the loops start at 1, and the value itself for a
                                         // single cell, put here at [1,1]. Empty cells come back null
@@ -541,13 +541,13 @@ namespace PBarcode.Controls
                                         var array = value0 as object[,] ?? new object[,] { { null, null }, { null, value0 } };
                                         long upperBound = array.GetUpperBound(0);
                                         long upperBound2 = array.GetUpperBound(1);
-                                        for (long num3 = 1L; num3 <= upperBound; num3 += 1L)
+                                        for (long row = 1L; row <= upperBound; row += 1L)
                                         {
-                                            for (long num4 = 1L; num4 <= upperBound2; num4 += 1L)
+                                            for (long column = 1L; column <= upperBound2; column += 1L)
                                             {
-                                                if (array[num3, num4] != null)
+                                                if (array[row, column] != null)
                                                 {
-                                                    this.datagrid1.Rows.Add("", array[num3, num4].ToString());
+                                                    this.datagrid1.Rows.Add("", array[row, column].ToString());
                                                 }
                                             }
                                         }
@@ -571,7 +571,7 @@ namespace PBarcode.Controls
                     }
                     finally
                     {
-                        var disposable = enumerator2 as IDisposable;
+                        var disposable = enumerator as IDisposable;
                         if (disposable != null)
                         {
                             disposable.Dispose();
@@ -635,13 +635,13 @@ namespace PBarcode.Controls
                     string text = Application.StartupPath + "\\DataSet\\" + this.cmb_dataset.Text;
                     if (File.Exists(text))
                     {
-                        foreach (Document current in this.ListofDoc)
+                        foreach (Document document in this.ListofDoc)
                         {
-                            foreach (DrawObject current2 in current.Items)
+                            foreach (DrawObject drawObject in document.Items)
                             {
-                                if (current2.ToString() == "PBarcode.Objects.DrawBarCode")
+                                if (drawObject.ToString() == "PBarcode.Objects.DrawBarCode")
                                 {
-                                    var drawBarCode = (DrawBarCode) current2;
+                                    var drawBarCode = (DrawBarCode) drawObject;
                                     if (drawBarCode.Datasheet == this.cmb_dataset.Text)
                                     {
                                         MessageBox.Show(
@@ -650,9 +650,9 @@ namespace PBarcode.Controls
                                         return;
                                     }
                                 }
-                                if (current2.ToString() == "PBarcode.Objects.DrawText")
+                                if (drawObject.ToString() == "PBarcode.Objects.DrawText")
                                 {
-                                    var drawText = (DrawText) current2;
+                                    var drawText = (DrawText) drawObject;
                                     if (drawText.SelectedDataset == this.cmb_dataset.Text)
                                     {
                                         MessageBox.Show(
@@ -667,9 +667,9 @@ namespace PBarcode.Controls
                     }
                     this.cmb_dataset.Items.Clear();
                     var directoryInfo = new DirectoryInfo(Application.StartupPath + @"\DataSet");
-                    foreach (var current3 in directoryInfo.GetFiles())
+                    foreach (var file in directoryInfo.GetFiles())
                     {
-                        this.cmb_dataset.Items.Add(current3.Name);
+                        this.cmb_dataset.Items.Add(file.Name);
                     }
                     if (this.cmb_dataset.Items.Count >= 1)
                     {
@@ -876,16 +876,16 @@ namespace PBarcode.Controls
                     // Counts from Startfrom to Endto inclusive, zero-padded to Endto's digit
                     // count. With prefix "A", start 1 and end 120, the rows read "A001" through
                     // "A120". A start above the end adds no rows.
-                    for (double num = formSeries.Startfrom; num <= (double) formSeries.Endto; num += 1.0)
+                    for (double value = formSeries.Startfrom; value <= (double) formSeries.Endto; value += 1.0)
                     {
-                        string text = formSeries.Prefix + num.ToString(
+                        string text = formSeries.Prefix + value.ToString(
                             this.Zero_Format(formSeries.Endto.ToString())) + formSeries.Suffix;
                         this.datagrid1.Rows.Add("", text);
                     }
                 }
                 if (formSeries.Indexed == 1)
                 {
-                    for (int num2 = 0; num2 < formSeries.Barcount; num2++)
+                    for (int i = 0; i < formSeries.Barcount; i++)
                     {
                         this.datagrid1.Rows.Add("", formSeries.Barvalue);
                     }
@@ -895,7 +895,7 @@ namespace PBarcode.Controls
                     // One Random instance serves the whole loop, so the values are not repeated as
                     // they could be from new instances seeded by the clock at the same moment.
                     var random = new Random();
-                    for (int num3 = 0; num3 < formSeries.Barcount; num3++)
+                    for (int i = 0; i < formSeries.Barcount; i++)
                     {
                         // Random.Next has an exclusive upper bound, so one is added: for BarLength 3
                         // the values fall in 100..999. Values are not made unique, so duplicates can
