@@ -234,14 +234,14 @@ namespace PBarcode.Controls
         /// </summary>
         private void Centerform(Form f1)
         {
-            int num = f1.Size.Width;
-            int num2 = f1.Size.Height;
+            int width = f1.Size.Width;
+            int height = f1.Size.Height;
             var computer = new Microsoft.VisualBasic.Devices.Computer();
-            int num3 = computer.Screen.WorkingArea.Width;
-            int num4 = computer.Screen.WorkingArea.Height;
-            num3 = (num3 - num)/2;
-            num4 = (num4 - num2)/2;
-            f1.Location = new Point(num3, num4);
+            int x = computer.Screen.WorkingArea.Width;
+            int y = computer.Screen.WorkingArea.Height;
+            x = (x - width)/2;
+            y = (y - height)/2;
+            f1.Location = new Point(x, y);
         }
 
         private void button3_Click(object sender, EventArgs e)
@@ -821,11 +821,11 @@ namespace PBarcode.Controls
         /// Builds a numeric format of zeros with one zero per character of the input. For "250" it
         /// gives "000", so 7 is printed as "007".
         /// </summary>
-        private string Zero_Format(string indicom)
+        private string Zero_Format(string number)
         {
-            int num = 0;
+            int i = 0;
             string text = "";
-            for (num = 1; num <= indicom.Length; num++)
+            for (i = 1; i <= number.Length; i++)
             {
                 text += "0";
             }
@@ -836,30 +836,30 @@ namespace PBarcode.Controls
         /// Returns the largest number with the given number of digits: 3 gives 999 (9 + 90 + 900),
         /// 0 gives 0.
         /// </summary>
-        private int Nine_Format(int indicom)
+        private int Nine_Format(int digits)
         {
-            int num = 0;
-            int num2 = 0;
-            for (num = 1; num <= indicom; num++)
+            int i = 0;
+            int result = 0;
+            for (i = 1; i <= digits; i++)
             {
-                num2 = Convert.ToInt32(num2 + Math.Pow(10.0, (double) (num - 1))*9.0);
+                result = Convert.ToInt32(result + Math.Pow(10.0, (double) (i - 1))*9.0);
             }
-            return num2;
+            return result;
         }
 
         /// <summary>
         /// Returns the smallest number with the given number of digits: 3 gives 100; 1 or less
         /// gives 1.
         /// </summary>
-        private int One_Format(int indicom)
+        private int One_Format(int digits)
         {
-            int num = 0;
-            int num2 = 1;
-            for (num = 2; num <= indicom; num++)
+            int i = 0;
+            int result = 1;
+            for (i = 2; i <= digits; i++)
             {
-                num2 *= 10;
+                result *= 10;
             }
-            return num2;
+            return result;
         }
 
         /// <summary>
