@@ -24,7 +24,7 @@ namespace PBarcode.Controls
         private string message;
         private string previousname;
         private Document _document;
-        private List<Document> _Lidocument = new List<Document>();
+        private List<Document> _documents = new List<Document>();
         private IContainer components = null;
 
         /// <summary>
@@ -148,8 +148,8 @@ namespace PBarcode.Controls
         /// </summary>
         public List<Document> ListofDoc
         {
-            get { return this._Lidocument; }
-            set { this._Lidocument = value; }
+            get { return this._documents; }
+            set { this._documents = value; }
         }
 
         public Document Document1
