@@ -12,7 +12,7 @@ namespace PBarcode.Controls
     /// </summary>
     public class Frm_Csv : Form
     {
-        private string heading;
+        private string filePath;
         private string[] pass_Array = new string[0];
 
         public Frm_Csv()
@@ -23,12 +23,12 @@ namespace PBarcode.Controls
         /// <summary>
         /// The path of the CSV file; setting it shows the path and lists the file's columns.
         /// </summary>
-        public string Heading
+        public string FilePath
         {
-            get { return this.heading; }
+            get { return this.filePath; }
             set
             {
-                this.heading = value;
+                this.filePath = value;
                 this.lbl_file.Text = value;
                 this.chk_columns.Items.Clear();
                 DataTable dataTable = new CsvReader(value).ReadToEnd(true, 1ul);

@@ -7,11 +7,11 @@ namespace PBarcode.Controls
 {
     /// <summary>
     /// Lets the user pick a sheet of a workbook and tick the columns (by letter) to import. The workbook is read
-    /// through Excel once, when Heading is set.
+    /// through Excel once, when FilePath is set.
     /// </summary>
     public class Frm_Excel : Form
     {
-        private string heading;
+        private string filePath;
         private string[] pass_Array = new string[0];
         private readonly Dictionary<string, int> lastColumns = new Dictionary<string, int>();
 
@@ -24,12 +24,12 @@ namespace PBarcode.Controls
         /// The path of the workbook; setting it shows the path and lists the workbook's sheets, each with the
         /// columns from A to the last one used.
         /// </summary>
-        public string Heading
+        public string FilePath
         {
-            get { return this.heading; }
+            get { return this.filePath; }
             set
             {
-                this.heading = value;
+                this.filePath = value;
                 this.lbl_file.Text = value;
                 this.cmb_sheet.Items.Clear();
                 this.lastColumns.Clear();

@@ -446,7 +446,7 @@ namespace PBarcode.Controls
                 if (openFileDialog.FilterIndex == 3)
                 {
                     Frm_Csv frm_Csv = new Frm_Csv();
-                    frm_Csv.Heading = openFileDialog.FileName;
+                    frm_Csv.FilePath = openFileDialog.FileName;
                     if (frm_Csv.ShowDialog() == DialogResult.Cancel)
                     {
                         return;
@@ -485,7 +485,7 @@ namespace PBarcode.Controls
                 if (openFileDialog.FilterIndex == 2)
                 {
                     Frm_Excel frm_Excel = new Frm_Excel();
-                    frm_Excel.Heading = openFileDialog.FileName;
+                    frm_Excel.FilePath = openFileDialog.FileName;
                     if (frm_Excel.ShowDialog(this) == DialogResult.Cancel)
                     {
                         return;
