@@ -24,7 +24,7 @@ namespace PBarcode.Controls
         private string message;
         private string previousname;
         private Document _document;
-        private List<Document> _Lidocument = new List<Document>();
+        private List<Document> _documents = new List<Document>();
         private IContainer components = null;
 
         /// <summary>
@@ -41,9 +41,9 @@ namespace PBarcode.Controls
                 Directory.CreateDirectory(Application.StartupPath + @"\DataSet");
             }
             var directoryInfo = new DirectoryInfo(Application.StartupPath + @"\DataSet");
-            foreach (var current in directoryInfo.GetFiles())
+            foreach (var file in directoryInfo.GetFiles())
             {
-                this.cmb_dataset.Items.Add(current.Name);
+                this.cmb_dataset.Items.Add(file.Name);
             }
             if (this.cmb_dataset.Items.Count >= 1)
             {
@@ -71,8 +71,7 @@ namespace PBarcode.Controls
                 {
                     return;
                 }
-                var text2 = streamReader.ReadLine();
-                this.datagrid1.Rows.Add("", text2);
+                this.datagrid1.Rows.Add("", streamReader.ReadLine());
             }
             streamReader.Close();
             fileStream.Close();
@@ -119,9 +118,9 @@ namespace PBarcode.Controls
             var directoryInfo = new DirectoryInfo(Application.StartupPath + @"\DataSet");
             // Each file name, extension included, becomes a list name; the same name is later
             // joined to the folder path to open, save or delete the file.
-            foreach (var current in directoryInfo.GetFiles())
+            foreach (var file in directoryInfo.GetFiles())
             {
-                this.cmb_dataset.Items.Add(current.Name);
+                this.cmb_dataset.Items.Add(file.Name);
             }
             if (this.cmb_dataset.Items.Count >= 1)
             {
@@ -149,8 +148,8 @@ namespace PBarcode.Controls
         /// </summary>
         public List<Document> ListofDoc
         {
-            get { return this._Lidocument; }
-            set { this._Lidocument = value; }
+            get { return this._documents; }
+            set { this._documents = value; }
         }
 
         public Document Document1
@@ -190,8 +189,7 @@ namespace PBarcode.Controls
                     {
                         return;
                     }
-                    var text2 = streamReader.ReadLine();
-                    this.datagrid1.Rows.Add("", text2);
+                    this.datagrid1.Rows.Add("", streamReader.ReadLine());
                 }
                 streamReader.Close();
                 fileStream.Close();
@@ -236,14 +234,14 @@ namespace PBarcode.Controls
         /// </summary>
         private void Centerform(Form f1)
         {
-            int num = f1.Size.Width;
-            int num2 = f1.Size.Height;
+            int width = f1.Size.Width;
+            int height = f1.Size.Height;
             var computer = new Microsoft.VisualBasic.Devices.Computer();
-            int num3 = computer.Screen.WorkingArea.Width;
-            int num4 = computer.Screen.WorkingArea.Height;
-            num3 = (num3 - num)/2;
-            num4 = (num4 - num2)/2;
-            f1.Location = new Point(num3, num4);
+            int x = computer.Screen.WorkingArea.Width;
+            int y = computer.Screen.WorkingArea.Height;
+            x = (x - width)/2;
+            y = (y - height)/2;
+            f1.Location = new Point(x, y);
         }
 
         private void button3_Click(object sender, EventArgs e)
@@ -287,15 +285,15 @@ namespace PBarcode.Controls
                     // A list referenced by any barcode or text object in the supplied documents
                     // may not be saved over. The match is on the name selected in the combo, not
                     // the name in textBox1.
-                    foreach (Document current in this.ListofDoc)
+                    foreach (Document document in this.ListofDoc)
                     {
-                        foreach (DrawObject current2 in current.Items)
+                        foreach (DrawObject drawObject in document.Items)
                         {
                             // Type is matched by the full name ToString returns, so the cast that
                             // follows only runs on objects of that exact class.
-                            if (current2.ToString() == "PBarcode.Objects.DrawBarCode")
+                            if (drawObject.ToString() == "PBarcode.Objects.DrawBarCode")
                             {
-                                var drawBarCode = (DrawBarCode) current2;
+                                var drawBarCode = (DrawBarCode) drawObject;
                                 if (drawBarCode.Datasheet == this.cmb_dataset.Text)
                                 {
                                     MessageBox.Show(
@@ -304,9 +302,9 @@ namespace PBarcode.Controls
                                     return;
                                 }
                             }
-                            if (current2.ToString() == "PBarcode.Objects.DrawText")
+                            if (drawObject.ToString() == "PBarcode.Objects.DrawText")
                             {
-                                var drawText = (DrawText) current2;
+                                var drawText = (DrawText) drawObject;
                                 if (drawText.SelectedDataset == this.cmb_dataset.Text)
                                 {
                                     MessageBox.Show(
@@ -375,9 +373,9 @@ namespace PBarcode.Controls
             this.groupBox1.Visible = true;
             this.cmb_dataset.Items.Clear();
             var directoryInfo = new DirectoryInfo(Application.StartupPath + "\\DataSet");
-            foreach (var current in directoryInfo.GetFiles())
+            foreach (var file in directoryInfo.GetFiles())
             {
-                this.cmb_dataset.Items.Add(current.Name);
+                this.cmb_dataset.Items.Add(file.Name);
             }
             if (this.cmb_dataset.Items.Count >= 1)
             {
@@ -448,7 +446,7 @@ namespace PBarcode.Controls
                 if (openFileDialog.FilterIndex == 3)
                 {
                     Frm_Csv frm_Csv = new Frm_Csv();
-                    frm_Csv.Heading = openFileDialog.FileName.ToString();
+                    frm_Csv.FilePath = openFileDialog.FileName;
                     if (frm_Csv.ShowDialog() == DialogResult.Cancel)
                     {
                         return;
@@ -459,28 +457,27 @@ namespace PBarcode.Controls
                     CsvReader csvReader = new CsvReader(openFileDialog.FileName);
                     // The CSV is read with a cap of 100000 rows per ReadToEnd call.
                     DataTable dataTable = csvReader.ReadToEnd(true, 100000ul);
-                    int num = 0;
-                    int num2 = 0;
+                    int columnIndex = 0;
+                    int picked = 0;
                     // Pass_Array holds the chosen column indexes as strings in ascending order.
                     // Columns are walked in order and an index is taken only when it equals the
                     // next wanted entry, so Pass_Array {"0","2"} imports every value of column 0
                     // and then every value of column 2. An out-of-order entry ends matching early.
                     foreach (DataColumn dataColumn in dataTable.Columns)
                     {
-                        if (num2 >= frm_Csv.Pass_Array.Length)
+                        if (picked >= frm_Csv.Pass_Array.Length)
                         {
                             break;
                         }
-                        if (frm_Csv.Pass_Array[num2] == num.ToString())
+                        if (frm_Csv.Pass_Array[picked] == columnIndex.ToString())
                         {
                             foreach (DataRow dataRow in dataTable.Rows)
                             {
-                                string text2 = dataRow[num].ToString();
-                                this.datagrid1.Rows.Add("", text2);
+                                this.datagrid1.Rows.Add("", dataRow[columnIndex].ToString());
                             }
-                            num2++;
+                            picked++;
                         }
-                        num++;
+                        columnIndex++;
                     }
                     this.panel2.SendToBack();
                     this.panel2.Visible = false;
@@ -488,7 +485,7 @@ namespace PBarcode.Controls
                 if (openFileDialog.FilterIndex == 2)
                 {
                     Frm_Excel frm_Excel = new Frm_Excel();
-                    frm_Excel.Heading = openFileDialog.FileName.ToString();
+                    frm_Excel.FilePath = openFileDialog.FileName;
                     if (frm_Excel.ShowDialog(this) == DialogResult.Cancel)
                     {
                         return;
@@ -512,12 +509,12 @@ namespace PBarcode.Controls
                             "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
-                    IEnumerator enumerator2 = workbook.Worksheets.GetEnumerator();
+                    IEnumerator enumerator = workbook.Worksheets.GetEnumerator();
                     try
                     {
-                        while (enumerator2.MoveNext())
+                        while (enumerator.MoveNext())
                         {
-                            var worksheet = (Microsoft.Office.Interop.Excel.Worksheet) enumerator2.Current;
+                            var worksheet = (Microsoft.Office.Interop.Excel.Worksheet) enumerator.Current;
                             this.panel2.BringToFront();
                             this.panel2.Visible = true;
                             Application.DoEvents();
@@ -530,12 +527,12 @@ namespace PBarcode.Controls
                                     // Each chosen column letter becomes a range of the sheet from row 1
                                     // to the last used row; for column "B" and data in rows 1-40 the
                                     // range is B1:B40.
-                                    string text3 = (worksheet.UsedRange.Row + worksheet.UsedRange.Rows.Count - 1).ToString();
+                                    string lastRow = (worksheet.UsedRange.Row + worksheet.UsedRange.Rows.Count - 1).ToString();
                                     for (int i = 0; i < frm_Excel.Pass_Array.Length; i++)
                                     {
-                                        string text4 = frm_Excel.Pass_Array[i];
+                                        string letter = frm_Excel.Pass_Array[i];
                                         Microsoft.Office.Interop.Excel.Range range = worksheet.get_Range(
-                                            text4 + "1", text4 + text3);
+                                            letter + "1", letter + lastRow);
                                         // Excel returns a one-based object[,] for a multi-cell
                                         // range, so the loops start at 1, and the value itself for a
                                         // single cell, put here at [1,1]. Empty cells come back null
@@ -544,14 +541,13 @@ namespace PBarcode.Controls
                                         var array = value0 as object[,] ?? new object[,] { { null, null }, { null, value0 } };
                                         long upperBound = array.GetUpperBound(0);
                                         long upperBound2 = array.GetUpperBound(1);
-                                        for (long num3 = 1L; num3 <= upperBound; num3 += 1L)
+                                        for (long row = 1L; row <= upperBound; row += 1L)
                                         {
-                                            for (long num4 = 1L; num4 <= upperBound2; num4 += 1L)
+                                            for (long column = 1L; column <= upperBound2; column += 1L)
                                             {
-                                                if (array[num3, num4] != null)
+                                                if (array[row, column] != null)
                                                 {
-                                                    string value = array[num3, num4].ToString();
-                                                    this.datagrid1.Rows.Add("", value);
+                                                    this.datagrid1.Rows.Add("", array[row, column].ToString());
                                                 }
                                             }
                                         }
@@ -575,7 +571,7 @@ namespace PBarcode.Controls
                     }
                     finally
                     {
-                        var disposable = enumerator2 as IDisposable;
+                        var disposable = enumerator as IDisposable;
                         if (disposable != null)
                         {
                             disposable.Dispose();
@@ -639,13 +635,13 @@ namespace PBarcode.Controls
                     string text = Application.StartupPath + "\\DataSet\\" + this.cmb_dataset.Text;
                     if (File.Exists(text))
                     {
-                        foreach (Document current in this.ListofDoc)
+                        foreach (Document document in this.ListofDoc)
                         {
-                            foreach (DrawObject current2 in current.Items)
+                            foreach (DrawObject drawObject in document.Items)
                             {
-                                if (current2.ToString() == "PBarcode.Objects.DrawBarCode")
+                                if (drawObject.ToString() == "PBarcode.Objects.DrawBarCode")
                                 {
-                                    var drawBarCode = (DrawBarCode) current2;
+                                    var drawBarCode = (DrawBarCode) drawObject;
                                     if (drawBarCode.Datasheet == this.cmb_dataset.Text)
                                     {
                                         MessageBox.Show(
@@ -654,9 +650,9 @@ namespace PBarcode.Controls
                                         return;
                                     }
                                 }
-                                if (current2.ToString() == "PBarcode.Objects.DrawText")
+                                if (drawObject.ToString() == "PBarcode.Objects.DrawText")
                                 {
-                                    var drawText = (DrawText) current2;
+                                    var drawText = (DrawText) drawObject;
                                     if (drawText.SelectedDataset == this.cmb_dataset.Text)
                                     {
                                         MessageBox.Show(
@@ -671,9 +667,9 @@ namespace PBarcode.Controls
                     }
                     this.cmb_dataset.Items.Clear();
                     var directoryInfo = new DirectoryInfo(Application.StartupPath + @"\DataSet");
-                    foreach (var current3 in directoryInfo.GetFiles())
+                    foreach (var file in directoryInfo.GetFiles())
                     {
-                        this.cmb_dataset.Items.Add(current3.Name);
+                        this.cmb_dataset.Items.Add(file.Name);
                     }
                     if (this.cmb_dataset.Items.Count >= 1)
                     {
@@ -717,12 +713,11 @@ namespace PBarcode.Controls
                 var saveFileDialog = new SaveFileDialog();
                 saveFileDialog.Filter =
                     "Text File(*.txt)|*.txt|Excel file(*.xlsx;*.xls;)|*.xlsx;*.xls|CSV File(*.csv)|*.csv";
-                DialogResult dialogResult = saveFileDialog.ShowDialog();
-                if (dialogResult == DialogResult.OK)
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     if (saveFileDialog.FilterIndex == 1)
                     {
-                        string text = saveFileDialog.FileName.ToString();
+                        string text = saveFileDialog.FileName;
                         // Adds ".txt" only when the chosen name doesn't already end in "txt" (case
                         // ignored), so "list" becomes "list.txt" and "list.TXT" stays as it is.
                         if (text.Substring(text.Length - 3, 3).ToUpper() != "TXT")
@@ -826,11 +821,11 @@ namespace PBarcode.Controls
         /// Builds a numeric format of zeros with one zero per character of the input. For "250" it
         /// gives "000", so 7 is printed as "007".
         /// </summary>
-        private string Zero_Format(string indicom)
+        private string Zero_Format(string number)
         {
-            int num = 0;
+            int i = 0;
             string text = "";
-            for (num = 1; num <= indicom.Length; num++)
+            for (i = 1; i <= number.Length; i++)
             {
                 text += "0";
             }
@@ -841,30 +836,30 @@ namespace PBarcode.Controls
         /// Returns the largest number with the given number of digits: 3 gives 999 (9 + 90 + 900),
         /// 0 gives 0.
         /// </summary>
-        private int Nine_Format(int indicom)
+        private int Nine_Format(int digits)
         {
-            int num = 0;
-            int num2 = 0;
-            for (num = 1; num <= indicom; num++)
+            int i = 0;
+            int result = 0;
+            for (i = 1; i <= digits; i++)
             {
-                num2 = Convert.ToInt32(num2 + Math.Pow(10.0, (double) (num - 1))*9.0);
+                result = Convert.ToInt32(result + Math.Pow(10.0, (double) (i - 1))*9.0);
             }
-            return num2;
+            return result;
         }
 
         /// <summary>
         /// Returns the smallest number with the given number of digits: 3 gives 100; 1 or less
         /// gives 1.
         /// </summary>
-        private int One_Format(int indicom)
+        private int One_Format(int digits)
         {
-            int num = 0;
-            int num2 = 1;
-            for (num = 2; num <= indicom; num++)
+            int i = 0;
+            int result = 1;
+            for (i = 2; i <= digits; i++)
             {
-                num2 *= 10;
+                result *= 10;
             }
-            return num2;
+            return result;
         }
 
         /// <summary>
@@ -881,19 +876,18 @@ namespace PBarcode.Controls
                     // Counts from Startfrom to Endto inclusive, zero-padded to Endto's digit
                     // count. With prefix "A", start 1 and end 120, the rows read "A001" through
                     // "A120". A start above the end adds no rows.
-                    for (double num = formSeries.Startfrom; num <= (double) formSeries.Endto; num += 1.0)
+                    for (double value = formSeries.Startfrom; value <= (double) formSeries.Endto; value += 1.0)
                     {
-                        string text = formSeries.Prefix + num.ToString(
+                        string text = formSeries.Prefix + value.ToString(
                             this.Zero_Format(formSeries.Endto.ToString())) + formSeries.Suffix;
                         this.datagrid1.Rows.Add("", text);
                     }
                 }
                 if (formSeries.Indexed == 1)
                 {
-                    for (int num2 = 0; num2 < formSeries.Barcount; num2++)
+                    for (int i = 0; i < formSeries.Barcount; i++)
                     {
-                        string text = formSeries.Barvalue;
-                        this.datagrid1.Rows.Add("", text);
+                        this.datagrid1.Rows.Add("", formSeries.Barvalue);
                     }
                 }
                 if (formSeries.Indexed == 2)
@@ -901,7 +895,7 @@ namespace PBarcode.Controls
                     // One Random instance serves the whole loop, so the values are not repeated as
                     // they could be from new instances seeded by the clock at the same moment.
                     var random = new Random();
-                    for (int num3 = 0; num3 < formSeries.Barcount; num3++)
+                    for (int i = 0; i < formSeries.Barcount; i++)
                     {
                         // Random.Next has an exclusive upper bound, so one is added: for BarLength 3
                         // the values fall in 100..999. Values are not made unique, so duplicates can
