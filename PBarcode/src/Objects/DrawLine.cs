@@ -137,21 +137,21 @@ namespace PBarcode.Objects
 			pen.EndCap = Endlinecap;
 			pen.DashStyle = Linestyle;
 			if (startPoint.X < 0)
-				startPoint = new Point((int)0, (int)startPoint.Y);
+				startPoint = new Point(0, startPoint.Y);
 			if (startPoint.Y < 0)
-				startPoint = new Point((int)startPoint.X, (int)0);
+				startPoint = new Point(startPoint.X, 0);
 			if (endPoint.X < 0)
-				endPoint = new Point((int)0, (int)endPoint.Y);
+				endPoint = new Point(0, endPoint.Y);
 			if (endPoint.Y < 0)
-				endPoint = new Point((int)endPoint.X, (int)0);
+				endPoint = new Point(endPoint.X, 0);
 			if (startPoint.Y > r.Height)
-				startPoint = new Point((int)startPoint.X, (int)r.Height);
+				startPoint = new Point(startPoint.X, r.Height);
 			if (startPoint.X > r.Width)
-				startPoint = new Point((int)r.Width, (int)startPoint.Y);
+				startPoint = new Point(r.Width, startPoint.Y);
 			if (endPoint.Y > r.Height)
-				endPoint = new Point((int)endPoint.X, (int)r.Height);
+				endPoint = new Point(endPoint.X, r.Height);
 			if (endPoint.X > r.Width)
-				endPoint = new Point((int)r.Width, (int)endPoint.Y);
+				endPoint = new Point(r.Width, endPoint.Y);
 			Point pt1 = new Point(StartPoint.X + r.X, StartPoint.Y + r.Y);
 			Point pt2 = new Point(EndPoint.X + r.X, EndPoint.Y + r.Y);
 			g.DrawLine(pen, pt1, pt2);
@@ -524,13 +524,13 @@ namespace PBarcode.Objects
 		{
 			StartPoint = (Point)info.GetValue("StartPoint", typeof(Point));
 			EndPoint = (Point)info.GetValue("EndPoint", typeof(Point));
-			PenWidth = (int)info.GetInt32("PenWidth");
+			PenWidth = info.GetInt32("PenWidth");
 			Color = (Color)info.GetValue("Color", typeof(Color));
 			Toplinecap = (LineCap)info.GetValue("Toplinecap", typeof(LineCap));
 			Endlinecap = (LineCap)info.GetValue("Endlinecap", typeof(LineCap));
 			Linestyle = (DashStyle)info.GetValue("Linestyle", typeof(DashStyle));
-			Printthisobject = (bool)info.GetBoolean("Printthisobject");
-			Islocked = (bool)info.GetBoolean("Islocked4");
+			Printthisobject = info.GetBoolean("Printthisobject");
+			Islocked = info.GetBoolean("Islocked4");
 		}
 		#endregion
 	}
