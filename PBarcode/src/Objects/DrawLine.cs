@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using PBarcode.Objects.Editors;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using PBarcode.Controls;
 
 namespace PBarcode.Objects
 {
@@ -317,7 +318,7 @@ namespace PBarcode.Objects
 		/// </summary>
 		public override void SetRight(double deltax)
 		{
-			deltax = Convert.ToInt32(deltax * 3.77);
+			deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
 			if ((!Islocked))
 			{
 				if (startPoint.X > endPoint.X)
@@ -338,7 +339,7 @@ namespace PBarcode.Objects
 
 		public override void SetBottom(double deltax)
 		{
-			deltax = Convert.ToInt32(deltax * 3.77);
+			deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
 			if ((!Islocked))
 			{
 				if (startPoint.Y > endPoint.Y)
@@ -366,7 +367,7 @@ namespace PBarcode.Objects
 		{
 			if ((!Islocked))
 			{
-				deltax = Convert.ToInt32(deltax * 3.77);
+				deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
 				int linewidth;
 				if (endPoint.X > startPoint.X)
 				{
@@ -388,7 +389,7 @@ namespace PBarcode.Objects
 		{
 			if ((!Islocked))
 			{
-				deltax = Convert.ToInt32(deltax * 3.77);
+				deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
 				int lineheight;
 				if (endPoint.Y > startPoint.Y)
 				{

@@ -5,6 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Runtime.Serialization;
 using System.Runtime.InteropServices;
 using System.Resources;
+using PBarcode.Controls;
 
 namespace PBarcode.Objects
 {
@@ -612,7 +613,7 @@ namespace PBarcode.Objects
 		{
 			// For example, deltax 100 scales to 377, so with width 50 the right edge lands at 377
 			// and X becomes 327.
-			if (!Islocked) rectangle.X=System.Convert.ToInt32(deltax*3.77)-rectangle.Width;		
+			if (!Islocked) rectangle.X=System.Convert.ToInt32(deltax*DrawArea.PixelsPerMillimetre)-rectangle.Width;		
 	
 		}
 		public override void SetBottom(double deltax)
@@ -620,14 +621,14 @@ namespace PBarcode.Objects
 
 			// The bottom edge lands at the scaled value. For example, deltax 10 gives 38 after
 			// rounding, so with height 20 Y becomes 18.
-			if (!Islocked) rectangle.Y=System.Convert.ToInt32(deltax*3.77)-rectangle.Height;		
+			if (!Islocked) rectangle.Y=System.Convert.ToInt32(deltax*DrawArea.PixelsPerMillimetre)-rectangle.Height;		
 	
 		}
 		public override void Hcenter(double deltax)
 		{
 			if (!Islocked)
 			{
-				deltax=System.Convert.ToInt32(deltax*3.77);
+				deltax=System.Convert.ToInt32(deltax*DrawArea.PixelsPerMillimetre);
 				// For example, deltax 100 becomes 377, and with width 77 X = (377 - 77) / 2 = 150.
 				// Odd differences round down.
 				rectangle.X=System.Convert.ToInt32(deltax-rectangle.Width)/2;		
@@ -637,7 +638,7 @@ namespace PBarcode.Objects
 		{
 			if (!Islocked)
 			{
-				deltax=System.Convert.ToInt32(deltax*3.77);
+				deltax=System.Convert.ToInt32(deltax*DrawArea.PixelsPerMillimetre);
 				rectangle.Y=System.Convert.ToInt32(deltax-rectangle.Height)/2;		
 			}
 		}

@@ -6,6 +6,7 @@ namespace PBarcode.Objects
     using System.Runtime.Serialization;
     using System.Windows.Forms;
     using System.Xml.Serialization;
+    using PBarcode.Controls;
     using PBarcode.Objects.Editors;
 
 
@@ -521,13 +522,13 @@ namespace PBarcode.Objects
         public override void SetRight(double deltax)
         {
             if (Islocked == false)
-                rectangle.X = Convert.ToInt32(deltax * 3.77) - rectangle.Width;
+                rectangle.X = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre) - rectangle.Width;
         }
 
         public override void SetBottom(double deltax)
         {
             if (Islocked == false)
-                rectangle.Y = Convert.ToInt32(deltax * 3.77) - rectangle.Height;
+                rectangle.Y = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre) - rectangle.Height;
         }
 
         public override void Vcenter(double deltax)
@@ -536,7 +537,7 @@ namespace PBarcode.Objects
             {
                 // Scales deltax by 3.77 and centres the star vertically. For example, 100 becomes
                 // 377, so a 77-high star gets Y = (377 - 77) / 2 = 150.
-                deltax = Convert.ToInt32(deltax * 3.77);
+                deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
                 rectangle.Y = (Convert.ToInt32(deltax - rectangle.Height)) / 2;
             }
         }
@@ -546,7 +547,7 @@ namespace PBarcode.Objects
             if (Islocked == false)
             {
                 // Same as Vcenter, but horizontal, so it uses the width.
-                deltax = Convert.ToInt32(deltax * 3.77);
+                deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
                 rectangle.X = (Convert.ToInt32(deltax - rectangle.Width)) / 2;
             }
         }

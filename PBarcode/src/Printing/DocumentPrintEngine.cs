@@ -5,6 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using PBarcode.Controls;
 using PBarcode.Core;
 
 namespace PBarcode.Printing
@@ -147,13 +148,13 @@ namespace PBarcode.Printing
             g.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
             // Items are in pixels, 3.77 to the millimetre. (PageScale would keep fonts exactly to
             // scale, but Mono ignores it; this way text prints about 4% larger than on screen.)
-            g.ScaleTransform(100 / 25.4f / 3.77f, 100 / 25.4f / 3.77f);
+            g.ScaleTransform(100 / 25.4f / (float)DrawArea.PixelsPerMillimetre, 100 / 25.4f / (float)DrawArea.PixelsPerMillimetre);
             for (int i = printedPage * DocumentsPerPage; i < (printedPage + 1) * DocumentsPerPage && i < Count; i++)
             {
                 if (!Cells[i].Selected) continue;
                 printedLabels++;
                 GraphicsState state = g.Save();
-                g.TranslateTransform((Format.PrintableArea.X + Cells[i].Column * (Document.Width + Format.ColumnsSepWidth)) * 3.77f, (Format.PrintableArea.Y + Cells[i].Row * (Document.Height + Format.RowsSepHeight)) * 3.77f);
+                g.TranslateTransform((Format.PrintableArea.X + Cells[i].Column * (Document.Width + Format.ColumnsSepWidth)) * (float)DrawArea.PixelsPerMillimetre, (Format.PrintableArea.Y + Cells[i].Row * (Document.Height + Format.RowsSepHeight)) * (float)DrawArea.PixelsPerMillimetre);
                 DrawCard(g, printedLabels);
                 g.Restore(state);
             }
@@ -170,8 +171,8 @@ namespace PBarcode.Printing
         void DrawCard(Graphics g, int labelNumber)
         {
             Document first = ListOfDocument[0];
-            int w = Convert.ToInt32(first.Width * 3.77);
-            int h = Convert.ToInt32(first.Height * 3.77);
+            int w = Convert.ToInt32(first.Width * DrawArea.PixelsPerMillimetre);
+            int h = Convert.ToInt32(first.Height * DrawArea.PixelsPerMillimetre);
             Rectangle R1 = new Rectangle(0, 0, w, h);
             int z = 0;
             for (int i = 0; i < first.NumberOfRows; i++)
