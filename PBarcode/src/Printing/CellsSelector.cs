@@ -78,8 +78,7 @@ namespace PBarcode.Printing
                 cellWidth = Convert.ToInt32(PrintEngine.Document.Width);
 
                 Rectangle printableRect = new Rectangle(PrintEngine.Format.PrintableArea.X, PrintEngine.Format.PrintableArea.Y, PrintEngine.Format.PrintableArea.Width, PrintEngine.Format.PrintableArea.Height);
-                Color c = this.BackColor;
-                e.Graphics.FillRectangle(new SolidBrush(c), 0, 0, e.ClipRectangle.Width, e.ClipRectangle.Height);
+                e.Graphics.FillRectangle(new SolidBrush(this.BackColor), 0, 0, e.ClipRectangle.Width, e.ClipRectangle.Height);
 
                 // Margins are in hundredths of an inch, and multiplying by 0.254 gives
                 // millimetres; a margin of 100 adds 25 to the outline.

@@ -109,8 +109,7 @@ namespace PBarcode.Printing
                 cellWidth = Convert.ToInt32(PrintEngine.Document.Width);
                 Rectangle crop = PrintEngine.Format.PrintableArea;
 
-                Color backColor = this.BackColor;
-                e.Graphics.FillRectangle(new SolidBrush(backColor), 0, 0, e.ClipRectangle.Width, e.ClipRectangle.Height);
+                e.Graphics.FillRectangle(new SolidBrush(this.BackColor), 0, 0, e.ClipRectangle.Width, e.ClipRectangle.Height);
                 // Margins are in hundredths of an inch and 0.254 turns them into millimetres, so
                 // the gray page outline is the printable area plus the right and bottom margins.
                 e.Graphics.DrawRectangle(new Pen(Brushes.Gray), 0, 0, PrintEngine.Format.PrintableArea.Width + PrintEngine.Format.PrintableArea.Left + Convert.ToInt32(PrintEngine.Format.PageSettings.Margins.Right * 0.254), PrintEngine.Format.PrintableArea.Height + PrintEngine.Format.PrintableArea.Top + Convert.ToInt32(PrintEngine.Format.PageSettings.Margins.Bottom * 0.254));
