@@ -43,7 +43,7 @@ namespace PBarcode.Objects
             return myGraphicsPath;
         }
 
-        public override void Draw(Graphics g,int i1, bool fromprint)
+        public override void Draw(Graphics g,int labelNumber, bool fromprint)
         {                               
             if (fromprint)
             {

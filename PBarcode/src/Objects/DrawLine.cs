@@ -107,7 +107,7 @@ namespace PBarcode.Objects
 			}
 		}
 
-		public override void Draw(Graphics g, int i2, bool fromprint)
+		public override void Draw(Graphics g, int labelNumber, bool fromprint)
 		{
 			// When printing, lines marked not to print are skipped. Screen drawing always draws.
 			if (fromprint)
@@ -130,7 +130,7 @@ namespace PBarcode.Objects
 		/// clamped values are stored back into the line, so drawing into a smaller area moves the
 		/// line for good. The result is then offset by r.X and r.Y.
 		/// </summary>
-		public override void Draw(Graphics g, int i2, Rectangle r)
+		public override void Draw(Graphics g, int labelNumber, Rectangle r)
 		{
 			g.SmoothingMode = SmoothingMode.AntiAlias;
 			Pen pen = new Pen(Color, PenWidth);

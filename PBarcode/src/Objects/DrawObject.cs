@@ -47,8 +47,8 @@ namespace PBarcode.Objects
         public int RotateInAngle { get { return rotateInAngle; } set { rotateInAngle = value; } }
 
         public virtual IDrawObjectEditor GetEditor() { return null; }
-        public virtual void Draw(Graphics g, int i, bool fromprint) { }
-        public virtual void Draw(Graphics g, int i, Rectangle r) { }
+        public virtual void Draw(Graphics g, int labelNumber, bool fromprint) { }
+        public virtual void Draw(Graphics g, int labelNumber, Rectangle r) { }
         public virtual int HandleCount { get { return 0; } }
         public virtual Point GetHandle(int handleNumber) { return new Point(0, 0); }
         public virtual int HitTest(Point point) { return -1; }

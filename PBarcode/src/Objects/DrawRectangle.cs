@@ -316,7 +316,7 @@ namespace PBarcode.Objects
 			Initialize();
 		}
 		
-		public override void Draw(Graphics g,int i2,bool fromprint) 
+		public override void Draw(Graphics g,int labelNumber,bool fromprint) 
 		{
 
 			// When printing, objects flagged as non-printing are skipped. On screen they are
@@ -404,7 +404,7 @@ namespace PBarcode.Objects
 		/// Overload the Draw Method to draw at a certain point.
 		/// We use this a the printDocument object.
 		/// </summary>
-		public override void Draw(Graphics g,int i2, Rectangle r)
+		public override void Draw(Graphics g,int labelNumber, Rectangle r)
 		{
 			// This overload offsets the shape by r and draws a plain solid fill and square border.
 			// Rotation, transparency, fill mode, rounding and NoBorder are ignored.

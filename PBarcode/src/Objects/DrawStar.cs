@@ -182,7 +182,7 @@ namespace PBarcode.Objects
             Initialize();
         }
 
-        public override void Draw(Graphics g, int i2, bool fromprint)
+        public override void Draw(Graphics g, int labelNumber, bool fromprint)
         {
             if (fromprint)
             {
@@ -301,7 +301,7 @@ namespace PBarcode.Objects
         /// Preview form: draws the bounding box, offset by r, as a filled dash-dot-dot rectangle
         /// instead of the star. It ignores rotation and transparency.
         /// </summary>
-        public override void Draw(Graphics g, int i2, System.Drawing.Rectangle r)
+        public override void Draw(Graphics g, int labelNumber, System.Drawing.Rectangle r)
         {
             Pen pen = new Pen(Color, PenWidth);
             pen.DashStyle = DashStyle.DashDotDot;
