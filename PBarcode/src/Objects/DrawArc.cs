@@ -34,12 +34,12 @@ namespace PBarcode.Objects
             Initialize();
         }
 
-        public GraphicsPath GP(Rectangle rect1,float f1 ,float f2)
+        public GraphicsPath GP(Rectangle rect,float startAngle ,float sweepAngle)
         {
             GraphicsPath myGraphicsPath = new GraphicsPath();
             // FillPath closes this open arc with a straight chord, so fills cover the segment
             // between the ends, not a pie wedge.
-            myGraphicsPath.AddArc(rect1, f1, f2);
+            myGraphicsPath.AddArc(rect, startAngle, sweepAngle);
             return myGraphicsPath;
         }
 

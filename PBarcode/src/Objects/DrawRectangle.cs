@@ -353,9 +353,9 @@ namespace PBarcode.Objects
 			// Transparency works as opacity on a 0 to 100 scale. For example, 50 gives alpha 127
 			// after integer division, and 0 makes the fill invisible. Values above 100 push alpha
 			// past 255, and FromArgb then throws.
-			int i = (Transparency *255) / 100;
+			int alpha = (Transparency *255) / 100;
 			
-			Brush b = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(i,BColor));
+			Brush b = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(alpha,BColor));
 
 			// Fill modes are 0 solid, 1 rounded solid, 2 gradient, 3 hatch and 4 border only. Any
 			// other value also leaves the shape unfilled.
@@ -378,7 +378,7 @@ namespace PBarcode.Objects
 					{
 						linGrBrush = new LinearGradientBrush(
 							Rectangle,
-							Color.FromArgb(i,Start_Color),Color.FromArgb(i,End_Color),
+							Color.FromArgb(alpha,Start_Color),Color.FromArgb(alpha,End_Color),
 							Angle,
 							false);
 						g.FillPath(linGrBrush,cls_global.GetRoundedRect(GetNormalizedRectangle(Rectangle),roundcorner));
@@ -386,7 +386,7 @@ namespace PBarcode.Objects
 					break;
 				case 3:
 					HatchBrush hb = new HatchBrush(HatchStle,
-						Color.FromArgb(i,PENCOLOR),Color.FromArgb(i,Backstyle));
+						Color.FromArgb(alpha,PENCOLOR),Color.FromArgb(alpha,Backstyle));
 					g.FillPath(hb,cls_global.GetRoundedRect(GetNormalizedRectangle(Rectangle),roundcorner));
 					break;
 				case 4:

@@ -246,10 +246,10 @@ namespace PBarcode.Objects
             // Maps Transparancy 0..100 onto alpha 0..255, so a higher value gives a more opaque
             // fill. 50 gives 127 and 100 gives 255, while 0 gives alpha 0 and an invisible fill.
             // Values above 100 make FromArgb throw.
-            int v1 = (Transparancy * 255) / 100;
+            int alpha = (Transparancy * 255) / 100;
 
 
-            Brush sbrush = new SolidBrush(Color.FromArgb(v1, BColor));
+            Brush sbrush = new SolidBrush(Color.FromArgb(alpha, BColor));
             // 0 and 1 both fill solid, 2 uses a gradient and 3 uses a hatch. Any other value
             // leaves the star unfilled and draws only the outline.
             switch (Whatisselected)
@@ -276,7 +276,7 @@ namespace PBarcode.Objects
                         // with zero width or height.
                         if (w1 != 0 && h1 != 0)
                         {
-                            fillbrush = new LinearGradientBrush(Rectangle, Color.FromArgb(v1, Start_Color), Color.FromArgb(v1, End_Color), Angle);
+                            fillbrush = new LinearGradientBrush(Rectangle, Color.FromArgb(alpha, Start_Color), Color.FromArgb(alpha, End_Color), Angle);
                             g.FillPolygon(fillbrush, pts);
                         }
                     }
@@ -285,7 +285,7 @@ namespace PBarcode.Objects
                     {
                         // The hatch uses PENCOLOR for the lines and Backstyle for the gaps, both
                         // with the same alpha as the solid fill.
-                        HatchBrush hbrush = new HatchBrush(HatchStle, Color.FromArgb(v1, PENCOLOR), Color.FromArgb(v1, Backstyle));
+                        HatchBrush hbrush = new HatchBrush(HatchStle, Color.FromArgb(alpha, PENCOLOR), Color.FromArgb(alpha, Backstyle));
                         g.FillPolygon(hbrush, pts);
                     }
 
