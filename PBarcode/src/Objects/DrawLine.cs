@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using PBarcode.Objects.Editors;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using PBarcode.Controls;
 
 namespace PBarcode.Objects
 {
@@ -106,7 +107,7 @@ namespace PBarcode.Objects
 			}
 		}
 
-		public override void Draw(Graphics g, int i2, bool fromprint)
+		public override void Draw(Graphics g, int labelNumber, bool fromprint)
 		{
 			// When printing, lines marked not to print are skipped. Screen drawing always draws.
 			if (fromprint)
@@ -129,7 +130,7 @@ namespace PBarcode.Objects
 		/// clamped values are stored back into the line, so drawing into a smaller area moves the
 		/// line for good. The result is then offset by r.X and r.Y.
 		/// </summary>
-		public override void Draw(Graphics g, int i2, Rectangle r)
+		public override void Draw(Graphics g, int labelNumber, Rectangle r)
 		{
 			g.SmoothingMode = SmoothingMode.AntiAlias;
 			Pen pen = new Pen(Color, PenWidth);
@@ -137,21 +138,21 @@ namespace PBarcode.Objects
 			pen.EndCap = Endlinecap;
 			pen.DashStyle = Linestyle;
 			if (startPoint.X < 0)
-				startPoint = new Point((int)0, (int)startPoint.Y);
+				startPoint = new Point(0, startPoint.Y);
 			if (startPoint.Y < 0)
-				startPoint = new Point((int)startPoint.X, (int)0);
+				startPoint = new Point(startPoint.X, 0);
 			if (endPoint.X < 0)
-				endPoint = new Point((int)0, (int)endPoint.Y);
+				endPoint = new Point(0, endPoint.Y);
 			if (endPoint.Y < 0)
-				endPoint = new Point((int)endPoint.X, (int)0);
+				endPoint = new Point(endPoint.X, 0);
 			if (startPoint.Y > r.Height)
-				startPoint = new Point((int)startPoint.X, (int)r.Height);
+				startPoint = new Point(startPoint.X, r.Height);
 			if (startPoint.X > r.Width)
-				startPoint = new Point((int)r.Width, (int)startPoint.Y);
+				startPoint = new Point(r.Width, startPoint.Y);
 			if (endPoint.Y > r.Height)
-				endPoint = new Point((int)endPoint.X, (int)r.Height);
+				endPoint = new Point(endPoint.X, r.Height);
 			if (endPoint.X > r.Width)
-				endPoint = new Point((int)r.Width, (int)endPoint.Y);
+				endPoint = new Point(r.Width, endPoint.Y);
 			Point pt1 = new Point(StartPoint.X + r.X, StartPoint.Y + r.Y);
 			Point pt2 = new Point(EndPoint.X + r.X, EndPoint.Y + r.Y);
 			g.DrawLine(pen, pt1, pt2);
@@ -317,7 +318,7 @@ namespace PBarcode.Objects
 		/// </summary>
 		public override void SetRight(double deltax)
 		{
-			deltax = Convert.ToInt32(deltax * 3.77);
+			deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
 			if ((!Islocked))
 			{
 				if (startPoint.X > endPoint.X)
@@ -338,7 +339,7 @@ namespace PBarcode.Objects
 
 		public override void SetBottom(double deltax)
 		{
-			deltax = Convert.ToInt32(deltax * 3.77);
+			deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
 			if ((!Islocked))
 			{
 				if (startPoint.Y > endPoint.Y)
@@ -366,7 +367,7 @@ namespace PBarcode.Objects
 		{
 			if ((!Islocked))
 			{
-				deltax = Convert.ToInt32(deltax * 3.77);
+				deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
 				int linewidth;
 				if (endPoint.X > startPoint.X)
 				{
@@ -388,7 +389,7 @@ namespace PBarcode.Objects
 		{
 			if ((!Islocked))
 			{
-				deltax = Convert.ToInt32(deltax * 3.77);
+				deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
 				int lineheight;
 				if (endPoint.Y > startPoint.Y)
 				{
@@ -524,13 +525,13 @@ namespace PBarcode.Objects
 		{
 			StartPoint = (Point)info.GetValue("StartPoint", typeof(Point));
 			EndPoint = (Point)info.GetValue("EndPoint", typeof(Point));
-			PenWidth = (int)info.GetInt32("PenWidth");
+			PenWidth = info.GetInt32("PenWidth");
 			Color = (Color)info.GetValue("Color", typeof(Color));
 			Toplinecap = (LineCap)info.GetValue("Toplinecap", typeof(LineCap));
 			Endlinecap = (LineCap)info.GetValue("Endlinecap", typeof(LineCap));
 			Linestyle = (DashStyle)info.GetValue("Linestyle", typeof(DashStyle));
-			Printthisobject = (bool)info.GetBoolean("Printthisobject");
-			Islocked = (bool)info.GetBoolean("Islocked4");
+			Printthisobject = info.GetBoolean("Printthisobject");
+			Islocked = info.GetBoolean("Islocked4");
 		}
 		#endregion
 	}

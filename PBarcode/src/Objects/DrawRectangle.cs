@@ -5,6 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Runtime.Serialization;
 using System.Runtime.InteropServices;
 using System.Resources;
+using PBarcode.Controls;
 
 namespace PBarcode.Objects
 {
@@ -315,7 +316,7 @@ namespace PBarcode.Objects
 			Initialize();
 		}
 		
-		public override void Draw(Graphics g,int i2,bool fromprint) 
+		public override void Draw(Graphics g,int labelNumber,bool fromprint) 
 		{
 
 			// When printing, objects flagged as non-printing are skipped. On screen they are
@@ -352,9 +353,9 @@ namespace PBarcode.Objects
 			// Transparency works as opacity on a 0 to 100 scale. For example, 50 gives alpha 127
 			// after integer division, and 0 makes the fill invisible. Values above 100 push alpha
 			// past 255, and FromArgb then throws.
-			int i = (Transparency *255) / 100;
+			int alpha = (Transparency *255) / 100;
 			
-			Brush b = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(i,BColor));
+			Brush b = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(alpha,BColor));
 
 			// Fill modes are 0 solid, 1 rounded solid, 2 gradient, 3 hatch and 4 border only. Any
 			// other value also leaves the shape unfilled.
@@ -377,7 +378,7 @@ namespace PBarcode.Objects
 					{
 						linGrBrush = new LinearGradientBrush(
 							Rectangle,
-							Color.FromArgb(i,Start_Color),Color.FromArgb(i,End_Color),
+							Color.FromArgb(alpha,Start_Color),Color.FromArgb(alpha,End_Color),
 							Angle,
 							false);
 						g.FillPath(linGrBrush,cls_global.GetRoundedRect(GetNormalizedRectangle(Rectangle),roundcorner));
@@ -385,7 +386,7 @@ namespace PBarcode.Objects
 					break;
 				case 3:
 					HatchBrush hb = new HatchBrush(HatchStle,
-						Color.FromArgb(i,PENCOLOR),Color.FromArgb(i,Backstyle));
+						Color.FromArgb(alpha,PENCOLOR),Color.FromArgb(alpha,Backstyle));
 					g.FillPath(hb,cls_global.GetRoundedRect(GetNormalizedRectangle(Rectangle),roundcorner));
 					break;
 				case 4:
@@ -403,7 +404,7 @@ namespace PBarcode.Objects
 		/// Overload the Draw Method to draw at a certain point.
 		/// We use this a the printDocument object.
 		/// </summary>
-		public override void Draw(Graphics g,int i2, Rectangle r)
+		public override void Draw(Graphics g,int labelNumber, Rectangle r)
 		{
 			// This overload offsets the shape by r and draws a plain solid fill and square border.
 			// Rotation, transparency, fill mode, rounding and NoBorder are ignored.
@@ -612,7 +613,7 @@ namespace PBarcode.Objects
 		{
 			// For example, deltax 100 scales to 377, so with width 50 the right edge lands at 377
 			// and X becomes 327.
-			if (!Islocked) rectangle.X=System.Convert.ToInt32(deltax*3.77)-rectangle.Width;		
+			if (!Islocked) rectangle.X=System.Convert.ToInt32(deltax*DrawArea.PixelsPerMillimetre)-rectangle.Width;		
 	
 		}
 		public override void SetBottom(double deltax)
@@ -620,14 +621,14 @@ namespace PBarcode.Objects
 
 			// The bottom edge lands at the scaled value. For example, deltax 10 gives 38 after
 			// rounding, so with height 20 Y becomes 18.
-			if (!Islocked) rectangle.Y=System.Convert.ToInt32(deltax*3.77)-rectangle.Height;		
+			if (!Islocked) rectangle.Y=System.Convert.ToInt32(deltax*DrawArea.PixelsPerMillimetre)-rectangle.Height;		
 	
 		}
 		public override void Hcenter(double deltax)
 		{
 			if (!Islocked)
 			{
-				deltax=System.Convert.ToInt32(deltax*3.77);
+				deltax=System.Convert.ToInt32(deltax*DrawArea.PixelsPerMillimetre);
 				// For example, deltax 100 becomes 377, and with width 77 X = (377 - 77) / 2 = 150.
 				// Odd differences round down.
 				rectangle.X=System.Convert.ToInt32(deltax-rectangle.Width)/2;		
@@ -637,7 +638,7 @@ namespace PBarcode.Objects
 		{
 			if (!Islocked)
 			{
-				deltax=System.Convert.ToInt32(deltax*3.77);
+				deltax=System.Convert.ToInt32(deltax*DrawArea.PixelsPerMillimetre);
 				rectangle.Y=System.Convert.ToInt32(deltax-rectangle.Height)/2;		
 			}
 		}

@@ -6,6 +6,7 @@ namespace PBarcode.Objects
     using System.Runtime.Serialization;
     using System.Windows.Forms;
     using System.Xml.Serialization;
+    using PBarcode.Controls;
     using PBarcode.Objects.Editors;
 
 
@@ -181,7 +182,7 @@ namespace PBarcode.Objects
             Initialize();
         }
 
-        public override void Draw(Graphics g, int i2, bool fromprint)
+        public override void Draw(Graphics g, int labelNumber, bool fromprint)
         {
             if (fromprint)
             {
@@ -245,10 +246,10 @@ namespace PBarcode.Objects
             // Maps Transparancy 0..100 onto alpha 0..255, so a higher value gives a more opaque
             // fill. 50 gives 127 and 100 gives 255, while 0 gives alpha 0 and an invisible fill.
             // Values above 100 make FromArgb throw.
-            int v1 = (Transparancy * 255) / 100;
+            int alpha = (Transparancy * 255) / 100;
 
 
-            Brush sbrush = new SolidBrush(Color.FromArgb(v1, BColor));
+            Brush sbrush = new SolidBrush(Color.FromArgb(alpha, BColor));
             // 0 and 1 both fill solid, 2 uses a gradient and 3 uses a hatch. Any other value
             // leaves the star unfilled and draws only the outline.
             switch (Whatisselected)
@@ -275,7 +276,7 @@ namespace PBarcode.Objects
                         // with zero width or height.
                         if (w1 != 0 && h1 != 0)
                         {
-                            fillbrush = new LinearGradientBrush(Rectangle, Color.FromArgb(v1, Start_Color), Color.FromArgb(v1, End_Color), Angle);
+                            fillbrush = new LinearGradientBrush(Rectangle, Color.FromArgb(alpha, Start_Color), Color.FromArgb(alpha, End_Color), Angle);
                             g.FillPolygon(fillbrush, pts);
                         }
                     }
@@ -284,7 +285,7 @@ namespace PBarcode.Objects
                     {
                         // The hatch uses PENCOLOR for the lines and Backstyle for the gaps, both
                         // with the same alpha as the solid fill.
-                        HatchBrush hbrush = new HatchBrush(HatchStle, Color.FromArgb(v1, PENCOLOR), Color.FromArgb(v1, Backstyle));
+                        HatchBrush hbrush = new HatchBrush(HatchStle, Color.FromArgb(alpha, PENCOLOR), Color.FromArgb(alpha, Backstyle));
                         g.FillPolygon(hbrush, pts);
                     }
 
@@ -300,7 +301,7 @@ namespace PBarcode.Objects
         /// Preview form: draws the bounding box, offset by r, as a filled dash-dot-dot rectangle
         /// instead of the star. It ignores rotation and transparency.
         /// </summary>
-        public override void Draw(Graphics g, int i2, System.Drawing.Rectangle r)
+        public override void Draw(Graphics g, int labelNumber, System.Drawing.Rectangle r)
         {
             Pen pen = new Pen(Color, PenWidth);
             pen.DashStyle = DashStyle.DashDotDot;
@@ -521,13 +522,13 @@ namespace PBarcode.Objects
         public override void SetRight(double deltax)
         {
             if (Islocked == false)
-                rectangle.X = Convert.ToInt32(deltax * 3.77) - rectangle.Width;
+                rectangle.X = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre) - rectangle.Width;
         }
 
         public override void SetBottom(double deltax)
         {
             if (Islocked == false)
-                rectangle.Y = Convert.ToInt32(deltax * 3.77) - rectangle.Height;
+                rectangle.Y = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre) - rectangle.Height;
         }
 
         public override void Vcenter(double deltax)
@@ -536,7 +537,7 @@ namespace PBarcode.Objects
             {
                 // Scales deltax by 3.77 and centres the star vertically. For example, 100 becomes
                 // 377, so a 77-high star gets Y = (377 - 77) / 2 = 150.
-                deltax = Convert.ToInt32(deltax * 3.77);
+                deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
                 rectangle.Y = (Convert.ToInt32(deltax - rectangle.Height)) / 2;
             }
         }
@@ -546,7 +547,7 @@ namespace PBarcode.Objects
             if (Islocked == false)
             {
                 // Same as Vcenter, but horizontal, so it uses the width.
-                deltax = Convert.ToInt32(deltax * 3.77);
+                deltax = Convert.ToInt32(deltax * DrawArea.PixelsPerMillimetre);
                 rectangle.X = (Convert.ToInt32(deltax - rectangle.Width)) / 2;
             }
         }
