@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace PBarcode.Objects.Editors
 {
-    // The designer's control fields (created in InitializeComponent, FrmBarcodeEditor.11.cs).
+    // The designer's control fields (created in InitializeComponent, FrmBarCodeEditor.LinearLayout.cs).
     public partial class FrmBarCodeEditor
     {
         private Button btCancel, btOk, button97, button79, button82, button83, button2, Button8, Button7, button3, button1,
