@@ -3365,7 +3365,7 @@ namespace PBarcode.Controls
                 break;
             }
 
-            PBarcode.cls_static.cls_static.arraylist1.Add(List1);
+            PBarcode.cls_static.cls_static.DataSetValues.Add(List1);
             streamReader.Close();
             fileStream.Close();
             return val_max;

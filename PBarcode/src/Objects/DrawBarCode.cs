@@ -425,7 +425,7 @@ namespace PBarcode.Objects
 		/// <summary>
 		/// Looks up one label's value: line i1 (zero-based) of the data set file
 		/// Application.StartupPath\DataSet\sheet1. Without that file it falls back to the imported
-		/// sheet data. Each ArrayList in cls_static.arraylist1 holds the sheet name at index 0 and
+		/// sheet data. Each ArrayList in cls_static.DataSetValues holds the sheet name at index 0 and
 		/// the cell values from index 1 on, so i1 = 0 reads a[1], and i1 = 4 reads a[5]. If two
 		/// lists carry the same sheet name, the first one in the list wins.
 		/// </summary>
@@ -435,7 +435,7 @@ namespace PBarcode.Objects
 			{
 			string datasetfile = System.IO.Path.Combine(System.IO.Path.Combine(Application.StartupPath, "DataSet"), sheet1);
 			if (System.IO.File.Exists(datasetfile)) return System.IO.File.ReadAllLines(datasetfile)[i1];
-			foreach (ArrayList a in PBarcode.cls_static.cls_static.arraylist1)
+			foreach (ArrayList a in PBarcode.cls_static.cls_static.DataSetValues)
 			{
 				if (a[0].ToString() == sheet1)
 				{

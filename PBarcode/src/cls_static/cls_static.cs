@@ -10,7 +10,7 @@ namespace PBarcode.cls_static
     /// </summary>
     public static class cls_static
     {
-        public static ArrayList arraylist1 = new ArrayList();
+        public static ArrayList DataSetValues = new ArrayList();
         public static ColorDialog Publiccolordialog = new ColorDialog();
     }
 }
