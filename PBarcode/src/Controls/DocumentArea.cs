@@ -20,11 +20,11 @@ namespace PBarcode.Controls
         private ContextMenuStrip contextMenu;
 
         /// <summary>The zoom changed.</summary>
-        public event Callforzoomvalue delegate1;
+        public event Callforzoomvalue ZoomChanged;
         /// <summary>The selection may have changed.</summary>
-        public event Callforzoomvalue delegateselection;
+        public event Callforzoomvalue SelectionChanged;
         /// <summary>The document name changed.</summary>
-        public event Callforzoomvalue delegate11;
+        public event Callforzoomvalue DocumentNameChanged;
         /// <summary>The user asked to export the panels as an image.</summary>
         public event Callforzoomvalue CallExportImage;
         /// <summary>The label properties were changed here and belong to all panels.</summary>
@@ -61,7 +61,7 @@ namespace PBarcode.Controls
             {
                 drawArea1.Zoom = value;
                 LayoutDrawArea();
-                if (delegate1 != null) delegate1();
+                if (ZoomChanged != null) ZoomChanged();
             }
         }
 
@@ -124,9 +124,9 @@ namespace PBarcode.Controls
             if (f.ShowDialog() != DialogResult.OK) return;
             drawArea1.Document.SetDirtyFlag(true);
             if (CallforDocumentProperties != null) CallforDocumentProperties();
-            if (delegate11 != null) delegate11();
+            if (DocumentNameChanged != null) DocumentNameChanged();
             stretchtofit();
-            if (delegateselection != null) delegateselection();
+            if (SelectionChanged != null) SelectionChanged();
         }
 
         private void background_Click(object sender, EventArgs e)

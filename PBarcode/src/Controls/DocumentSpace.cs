@@ -1622,12 +1622,12 @@ namespace PBarcode.Controls
                 this.editor.Document = this.currentDocument;
                 toolStrip2.Enabled = true;
                 Show_NumbersofPanel(currentDocument);
-                editor.delegate1 += new Callforzoomvalue(checkzoomvalue);
-                editor.delegateselection += new Callforzoomvalue(currentDocument_SelectedObjectChange);
-                editor.delegate11 +=new Callforzoomvalue(checknamechage);
+                editor.ZoomChanged += new Callforzoomvalue(checkzoomvalue);
+                editor.SelectionChanged += new Callforzoomvalue(currentDocument_SelectedObjectChange);
+                editor.DocumentNameChanged +=new Callforzoomvalue(checknamechage);
                 editor.CallExportImage += new Callforzoomvalue(RightClick_export);
-                editor.drawArea1.delegate1 += new Callforselectionchange(currentDocument_SelectedObjectChange);
-                editor.drawArea1.delegate2 += new Callforpasteoperation(Change_Paste_State);
+                editor.drawArea1.SelectionChanged += new Callforselectionchange(currentDocument_SelectedObjectChange);
+                editor.drawArea1.PasteStateChanged += new Callforpasteoperation(Change_Paste_State);
                 editor.drawArea1.delegateForShowProperties += new Callforpasteoperation(Change_Background);
                 editor.CallforDocumentProperties += new Callforzoomvalue(Reflect_On_AllDocuments);
                 editor.Refresh();
@@ -3687,7 +3687,7 @@ namespace PBarcode.Controls
             }
             // Each panel keeps its own UndoManager. Swapping it in here keeps undo and redo
             // history per panel, so undoing on the back panel never replays front-panel commands.
-            editor.drawArea1.UNDOMAN1 = currentDocument.UndoManager;
+            editor.drawArea1.UndoManager = currentDocument.UndoManager;
             editor.Refresh();
         }
         #endregion

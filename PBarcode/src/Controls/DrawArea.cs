@@ -26,9 +26,9 @@ namespace PBarcode.Controls
         private bool drawNetRectangle;
 
         /// <summary>Selection changed (raised after each pointer or drawing action).</summary>
-        public event Callforselectionchange delegate1;
+        public event Callforselectionchange SelectionChanged;
         /// <summary>The paste state may have changed.</summary>
-        public event Callforpasteoperation delegate2;
+        public event Callforpasteoperation PasteStateChanged;
         /// <summary>The user asked for the background dialog (double-click on empty space).</summary>
         public event Callforpasteoperation delegateForShowProperties;
         /// <summary>Another panel is shown.</summary>
@@ -56,7 +56,7 @@ namespace PBarcode.Controls
         }
 
         /// <summary>The undo history in use (each panel has its own).</summary>
-        public UndoManager UNDOMAN1
+        public UndoManager UndoManager
         {
             get { return undoManager; }
             set { undoManager = value; }
@@ -131,8 +131,8 @@ namespace PBarcode.Controls
 
         public void OnSelectionChanged()
         {
-            if (delegate1 != null) delegate1();
-            if (delegate2 != null) delegate2();
+            if (SelectionChanged != null) SelectionChanged();
+            if (PasteStateChanged != null) PasteStateChanged();
         }
 
         /// <summary>The size of the panel in pixels at the current zoom.</summary>
