@@ -118,14 +118,14 @@ namespace PBarcode.Core
         }
 
         /// <summary>
-        /// Draws every object for label number i (1-based; the data-set line it prints). On screen
+        /// Draws every object for label number labelNumber (1-based; the data-set line it prints). On screen
         /// the handles of the selected objects are painted too.
         /// </summary>
-        public void Draw(Graphics g, int i, bool fromprint)
+        public void Draw(Graphics g, int labelNumber, bool fromprint)
         {
             for (int n = graphicsList.Count - 1; n >= 0; n--)
             {
-                graphicsList[n].Draw(g, i, fromprint);
+                graphicsList[n].Draw(g, labelNumber, fromprint);
                 if (!fromprint)
                     graphicsList[n].DrawTracker(g);
             }
