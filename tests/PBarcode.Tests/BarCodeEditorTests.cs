@@ -165,15 +165,18 @@ namespace PBarcode.Tests
             Assert.Equal("LINEAR-128", barcode.Value);
             Assert.Equal("footer text", barcode.Barcodefooter);
             Assert.Equal("DEMO", barcode.Barcodeheader);
+            Assert.Equal("", barcode.Maxicode.ZipCode);         // the unused MaxiCode keeps its postal code
             Assert.True(doc.IsDirty);
             Assert.Equal("LINEAR-128", Decode(doc));
         }
 
         [Fact]
-        public void OkOnCode128At90GivesTheObjectARotatedImage()
+        public void OkOnLinearGivesTheObjectItsRotatedImageAndItsSize()
         {
             DrawBarCode barcode = OkOnLinear(new Document(), "Code 128 Font", "ROTATED", "90");
             Assert.True(barcode.Ibarcode.Height > barcode.Ibarcode.Width);
+            barcode = OkOnLinear(new Document(), "UCC/EAN-128 Font", "(01)12345678901231", "0");
+            Assert.Equal(barcode.Ibarcode.Size, barcode.Rectangle.Size);
         }
 
         // The editor accepts a full-length EAN-13; the label carries it with its right check digit.

@@ -55,6 +55,23 @@ namespace PBarcode.Tests
             Call("LeftandCatch", PanelTypes.FrontPanel, PanelTypes.FrontPanel);
         }
 
+        // Runs the call while a timer closes the message box it raises; returns the box's caption.
+        string Closing(Action call)
+        {
+            string shown = null;
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f != host && !(f is MainForm)) { shown = f.Text; f.Close(); return; }
+                };
+                timer.Start();
+                call();
+            }
+            return shown;
+        }
+
         void Tool(string name)
         {
             ToolBox box = Get<ToolBox>("tTools");
@@ -317,6 +334,24 @@ namespace PBarcode.Tests
                 Click("toolStripButton4_Click_2");
                 Assert.IsType<DrawLine>(Items[0]);
                 Assert.Equal("Card", Area.Document.Name);
+
+                // Edits on the back panel are asked about when the front is shown.
+                Tool("Rectangle"); Drag(70, 10, 80, 40);
+                Click("toolStripButton5_Click_1");
+                bool closed = true;
+                Assert.Equal("New Document", Closing(() => closed = (bool)Call("CloseDocument")));
+                Assert.False(closed);
+
+                // A host that names the file before the control loads gets it opened.
+                using (Form other = new Form())
+                {
+                    DocumentSpace space = new DocumentSpace { documentFileName = path };
+                    space.ValueUpdated += delegate { };
+                    other.Controls.Add(space);
+                    Assert.Null(Closing(other.Show));
+                    DocumentArea opened = (DocumentArea)typeof(DocumentSpace).GetField("editor", Any).GetValue(space);
+                    Assert.IsType<DrawRectangle>(opened.drawArea1.Document.Items[0]);
+                }
 
                 mainSpace.label_company_name.Text = "Card";      // the main window shows the name
                 Assert.EndsWith("- Card", main.Text);

@@ -1802,7 +1802,7 @@ namespace PBarcode.Controls
 
             if (this.currentDocument != null)
             {
-                if (this.currentDocument.IsDirty)
+                if (Array.Exists(new[] { currentDocument, FrontDocument, BackDocument, InsideLeftDocument, InsideRightDocument }, d => d != null && d.IsDirty))
                 {
                     DialogResult result = MessageBox.Show("Do you want to save changes before opening a new document?", "New Document", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (result == DialogResult.Yes)
@@ -1849,7 +1849,7 @@ namespace PBarcode.Controls
 
             if (this.currentDocument != null)
             {
-                if (this.currentDocument.IsDirty)
+                if (Array.Exists(new[] { currentDocument, FrontDocument, BackDocument, InsideLeftDocument, InsideRightDocument }, d => d != null && d.IsDirty))
                 {
                     DialogResult result = MessageBox.Show("Do you want to save changes of document?", "ELTETIX Birthday Cards Designer", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (result == DialogResult.Yes)
@@ -1977,8 +1977,8 @@ namespace PBarcode.Controls
                 ListofDocuments.Add(InsideLeftDocument);
                 ListofDocuments.Add(InsideRightDocument);
                 DocumentManager.Save(ListofDocuments, documentFileName);
-                // Only the current panel's dirty flag is cleared; the other panels keep theirs.
                 currentDocument.SetDirtyFlag(false);
+                foreach (Document d in ListofDocuments) if (d != null) d.SetDirtyFlag(false);
                 return true;
             }
         }
@@ -2008,6 +2008,7 @@ namespace PBarcode.Controls
                 ListofDocuments.Add(InsideRightDocument);
                 DocumentManager.Save(ListofDocuments, str_path);
                 currentDocument.SetDirtyFlag(false);
+                foreach (Document d in ListofDocuments) if (d != null) d.SetDirtyFlag(false);
                 documentFileName = str_path;
                 f.Dispose();
                 return true;
@@ -2317,11 +2318,11 @@ namespace PBarcode.Controls
                     case 7:
                         if (strd == "EXIF")
                         {
-                            b1.Save(f.FileName.ToString(), System.Drawing.Imaging.ImageFormat.Exif);
+                            b1.Save(f.FileName.ToString(), System.Drawing.Imaging.ImageFormat.Jpeg);
                         }
                         else
                         {
-                            b1.Save(f.FileName.ToString() + ".exif", System.Drawing.Imaging.ImageFormat.Exif);
+                            b1.Save(f.FileName.ToString() + ".exif", System.Drawing.Imaging.ImageFormat.Jpeg);
                         }
                         break;
                     case 8:
@@ -2818,7 +2819,15 @@ namespace PBarcode.Controls
                 if (!string.IsNullOrEmpty(this.documentFileName))
                 {
                     ListofDocuments = DocumentManager.Load(this.documentFileName);
+                    currentDocument = ListofDocuments[0];
+                    if (currentDocument.Password != "" && currentDocument.Password != null)
+                    {
+                        frm_password psd = new frm_password();
+                        psd.Password = currentDocument.Password;
+                        if (psd.ShowDialog(this) == DialogResult.Cancel) return;
+                    }
                     DoOpenDocument();
+                    LeftandCatch(currentPanel, currentPanel);
                 }
             }
             catch (Exception exp)

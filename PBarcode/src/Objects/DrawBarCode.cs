@@ -4087,7 +4087,7 @@ namespace PBarcode.Objects
 			this.Maxicode.CaptionBelow = "";
 			this.Maxicode.CountryCode = this.MMaxicode_Country_Code;
 			this.Maxicode.ServiceClass = this.MMaxicode_Service_Class;
-			this.Maxicode.ZipCode = this.MMaxicodemode;
+			this.Maxicode.EncodingMode = (IDAutomation.Windows.Forms.Maxicode.EncodingModes)Enum.Parse(typeof(IDAutomation.Windows.Forms.Maxicode.EncodingModes), this.MMaxicodemode);
 
 			this.QRCODE1.CaptionAbove = "DEMO";
 			this.QRCODE1.CaptionBelow = this.QQrcode_Footer;

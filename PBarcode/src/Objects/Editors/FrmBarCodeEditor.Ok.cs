@@ -933,8 +933,8 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                             this.Maxicode1.DataToEncode = this.maxicode_value.Text;
                             this.Maxicode1.CaptionAbove = this.maxicode_header.Text;
                             this.Maxicode1.CaptionBelow = this.maxicode_footer.Text;
-                            // For MaxiCode, "Left" maps to Near and "Right" to Far. This is the
-                            // reverse of the DataMatrix mapping above.
+                            // For MaxiCode, as for DataMatrix above, "Left" maps to Near and
+                            // "Right" to Far.
                             switch (this.maxicode_align_footer.Text)
                             {
                                 case "Center":
@@ -1766,10 +1766,6 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                             this._DrawSource.BackcolorTransparent = false;
                         }
                         this._DrawSource.Printthisobject = !(this.checkBox7.Checked);
-                        // The size is read from IndependentEMF before the UCC/EAN-128 branch
-                        // changes DataToEncode. The rectangle may therefore not match the final
-                        // encoded data, while Ibarcode, read at the end, does.
-                        this._DrawSource.Rectangle = new Rectangle(linear_left, linear_top, idauto1.IndependentEMF.Width, idauto1.IndependentEMF.Height);
                         this._DrawSource.Color = Color.Blue;
                         if ((this.checkBox6.Checked == true))
                         {
@@ -1824,6 +1820,7 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                             idauto1.ApplyTilde = false;
                         }
                         this._DrawSource.Ibarcode = idauto1.IndependentEMF;
+                        this._DrawSource.Rectangle = new Rectangle(linear_left, linear_top, idauto1.IndependentEMF.Width, idauto1.IndependentEMF.Height);
                     }
                     catch
                     {
