@@ -1820,7 +1820,7 @@ Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.As
                             idauto1.ApplyTilde = false;
                         }
                         this._DrawSource.Ibarcode = idauto1.IndependentEMF;
-                        this._DrawSource.Rectangle = new Rectangle(linear_left, linear_top, idauto1.IndependentEMF.Width, idauto1.IndependentEMF.Height);
+                        this._DrawSource.Rectangle = new Rectangle(linear_left, linear_top, this._DrawSource.Ibarcode.Width, this._DrawSource.Ibarcode.Height);
                     }
                     catch
                     {
